@@ -1,0 +1,342 @@
+namespace PRIDATIX
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.Shared;
+    using CrystalDecisions.Windows.Forms;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Data.OleDb;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Print-preview form for a double-girder crane estimate. It only reads the three arrays handed
+    /// in; every report parameter is built from fixed indexes into them, so callers must fill those
+    /// slots in the same positions.
+    /// </summary>
+    public class F6SAFE : Form
+    {
+        private string[] strOther = new string[100];
+        private string[] strRate = new string[100];
+        private bool[] strOpt = new bool[100];
+        private CrystalReportViewer crystalReportViewer1;
+        public ReportDocument Report = new ReportDocument();
+        public string ReportFormula;
+        public string ReportSource;
+        private IContainer components = null;
+
+        /// <summary>
+        /// With this constructor all three arrays are empty, and Load throws on the first value it
+        /// converts.
+        /// </summary>
+        public F6SAFE()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// The arrays are stored as given, not copied, so later changes made by the caller before
+        /// Load runs will appear in the report.
+        /// </summary>
+        public F6SAFE(string[] strRate1, bool[] StrOpt1, string[] strOther1)
+        {
+            this.strRate = strRate1;
+            this.strOpt = StrOpt1;
+            this.strOther = strOther1;
+            this.InitializeComponent();
+        }
+
+        private void crystalReportViewer1_Load(object sender, EventArgs e)
+        {
+            // This title replaces the one set in InitializeComponent once the viewer finishes
+            // loading.
+            this.Text = "DGMOD CRANE  COSTING   (PRINT PREVIEW)";
+        }
+
+        private void Form4_Load(object sender, EventArgs e)
+        {
+            // This document is never used; the report shown is the Report field loaded further
+            // down.
+            ReportDocument document = new ReportDocument();
+            ParameterFields parameterFields = new ParameterFields();
+            ParameterField field = new ParameterField();
+            field.Name = "T1";
+            ParameterDiscreteValue value2 = new ParameterDiscreteValue();
+            // strOther[8] must parse as a number even when no second capacity is used, since an
+            // empty or null string makes this comparison throw before any parameter is set.
+            if (Convert.ToDouble(this.strOther[8]) > 0.0)
+            {
+                // With a second capacity the title reads "main/second TON X lift MTRS LIFT X span
+                // M SPAN", e.g. "20/5  TON  X 10 MTRS LIFT X 15 M SPAN ".
+                value2.Value = this.strOther[5] + "/" + this.strOther[8] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
+            }
+            else
+            {
+                value2.Value = this.strOther[5] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
+            }
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T2";
+            value2 = new ParameterDiscreteValue();
+            // All three branches produce the same text apart from one space, so strOpt[10],
+            // strOpt[11] and strOther[12] only change the spacing of T2.
+            if (this.strOpt[10])
+            {
+                value2.Value = " DOUBLE GIRDER  CRANE    (DUTY CLASS -" + this.strOther[0x10] + " )";
+            }
+            else if (this.strOpt[11] && (this.strOther[12] == "2"))
+            {
+                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[0x10] + " )";
+            }
+            else
+            {
+                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[0x10] + " )";
+            }
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "LTR1";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = this.strOther[0x23];
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "LTR";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[0x1c]) / Convert.ToDouble(this.strOther[7]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "PKG";
+            value2 = new ParameterDiscreteValue();
+            // Packing is a percentage of the base amount, e.g. 200000 at 2.5 gives 200000 * 2.5 /
+            // 100 = 5000.
+            value2.Value = Convert.ToDouble((double) ((Convert.ToDouble(this.strRate[0x35]) * Convert.ToDouble(this.strOther[0x36])) / 100.0));
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "TRAILINGRATE";
+            value2 = new ParameterDiscreteValue();
+            // Trailing rate uses the same divisor as LTR, so strOther[7] must be non-zero here
+            // too; TRAILINGAMT below passes the undivided amount.
+            value2.Value = Convert.ToDouble((double) (Convert.ToDouble(this.strRate[0x1b]) / Convert.ToDouble(this.strOther[7])));
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "TRAILINGAMT";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[0x1b]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T3";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = this.strOther[0x34];
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T4";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = this.strOther[0x3b];
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T5";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = this.strOther[0x3a];
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T6";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[40]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T7";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x2e]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T8";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[1]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T10";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[0x1c]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T12";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[13]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T13";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strRate[6]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T14";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x2f]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T15";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x30]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T16";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x37]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T17";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x24]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T18";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x20]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T19";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[0x36]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T20";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOther[90]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "T21";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToString(this.strOther[0x5b]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "OPT3";
+            value2 = new ParameterDiscreteValue();
+            // Each option flag is sent as a number, true as 1.0 and false as 0.0, so the report
+            // must declare these parameters as numbers, not booleans.
+            value2.Value = Convert.ToDouble(this.strOpt[0x27]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "OPT4";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOpt[40]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "OPT5";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOpt[0x31]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "OPT6";
+            value2 = new ParameterDiscreteValue();
+            value2.Value = Convert.ToDouble(this.strOpt[50]);
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            field = new ParameterField();
+            field.Name = "OPTZONE2";
+            value2 = new ParameterDiscreteValue();
+            // This is the same test as the middle branch for T2, but written as a boolean
+            // parameter for the report to use.
+            if ((this.strOther[12] == "2") && this.strOpt[11])
+            {
+                value2.Value = true;
+            }
+            else
+            {
+                value2.Value = false;
+            }
+            field.CurrentValues.Add(value2);
+            parameterFields.Add(field);
+            // The parameters are given to the viewer rather than to the report document, and they
+            // are matched by name, so each name must exist in Report2.rpt with a matching type.
+            this.crystalReportViewer1.ParameterFieldInfo = parameterFields;
+            this.crystalReportViewer1.CreateGraphics();
+            this.crystalReportViewer1.PerformAutoScale();
+            // The database and the report file are both looked for in the application's startup
+            // folder, so both files must sit next to the executable.
+            OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\PRIDATIX.mdb;Persist Security Info=False");
+            DataTable table = new DataTable();
+            DataSet dataSet = new DataSet();
+            OleDbDataAdapter adapter = new OleDbDataAdapter();
+            adapter = new OleDbDataAdapter(" SELECT * FROM BOM ", connection);
+            // Fill opens and closes the connection by itself; if the BOM query returns no rows,
+            // the table is still created and the report shows no item lines.
+            adapter.Fill(dataSet);
+            // Only the first table filled from the BOM query feeds the report.
+            table = dataSet.Tables[0];
+            string filename = Application.StartupPath + @"\Report2.rpt";
+            // The report must be loaded before SetDataSource, and the data must be set before the
+            // viewer is given its source, or the viewer renders without the BOM rows.
+            this.Report.Load(filename);
+            this.Report.SetDataSource(table);
+            this.crystalReportViewer1.ReportSource = this.Report;
+            // The zoom is set to 100 percent after the source is assigned, because the viewer
+            // applies the zoom to the report it is showing.
+            this.crystalReportViewer1.Zoom(100);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.crystalReportViewer1 = new CrystalReportViewer();
+            this.SuspendLayout();
+            this.crystalReportViewer1.ActiveViewIndex = -1;
+            this.crystalReportViewer1.BorderStyle = BorderStyle.FixedSingle;
+            this.crystalReportViewer1.DisplayBackgroundEdge = false;
+            this.crystalReportViewer1.DisplayGroupTree = false;
+            this.crystalReportViewer1.DisplayStatusBar = false;
+            this.crystalReportViewer1.Dock = DockStyle.Fill;
+            this.crystalReportViewer1.Location = new Point(0, 0);
+            this.crystalReportViewer1.Name = "crystalReportViewer1";
+            this.crystalReportViewer1.SelectionFormula = "";
+            this.crystalReportViewer1.ShowGroupTreeButton = false;
+            this.crystalReportViewer1.Size = new Size(0x404, 0x2ad);
+            this.crystalReportViewer1.TabIndex = 0;
+            this.crystalReportViewer1.ViewTimeSelectionFormula = "";
+            this.crystalReportViewer1.Load += new EventHandler(this.crystalReportViewer1_Load);
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x404, 0x2ad);
+            base.Controls.Add(this.crystalReportViewer1);
+            base.Name = "F6SAFE";
+            this.Text = "PRIDATIX  CRANE  COSTING  PRINT PREVIEW";
+            base.WindowState = FormWindowState.Maximized;
+            base.Load += new EventHandler(this.Form4_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}
