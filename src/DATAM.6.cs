@@ -7,20 +7,6 @@ namespace PRIDATIX
 {
     public partial class DATAM
     {
-        /// <summary>
-        /// OLE DB ignores parameter names and binds by position. VALUES must follow the order of
-        /// the "?" marks in SQL, and a null value is sent as DBNull.
-        /// </summary>
-        private OleDbDataAdapter PARAM_ADAPTER(string SQL, params object[] VALUES)
-        {
-            OleDbCommand cmd = new OleDbCommand(SQL, myConnection);
-            foreach (object VALUE in VALUES)
-            {
-                cmd.Parameters.AddWithValue("?", VALUE ?? DBNull.Value);
-            }
-            return new OleDbDataAdapter(cmd);
-        }
-
         #region "Motor"
 
 
