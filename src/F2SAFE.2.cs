@@ -10,12 +10,12 @@ namespace PRIDATIX
 		private void button1_Click(object sender, System.EventArgs e)
 		{
             // The first block of checks needs at least one brake and one speed reduction per
-            // motion. Each failure shows a message, and nothing is collected.
+            // motion (aux only with an aux hoist). Each failure shows a message, and nothing is collected.
             if (CHMAINEHT.Checked == false && CHMAININBUILT.Checked == false && CHMAINDCEM.Checked == false && CHMAINBCH.Checked == false)
             {
                 MessageBox.Show("Please Select Main Brake");
             }
-            else if (CHAUXEHT.Checked == false && CHAUXINBUILT.Checked == false && CH_AUX_BCH.Checked == false && CH_AUX_DCEM.Checked == false)
+            else if (OPTAUX.Checked == true && CHAUXEHT.Checked == false && CHAUXINBUILT.Checked == false && CH_AUX_BCH.Checked == false && CH_AUX_DCEM.Checked == false)
             {
                 MessageBox.Show("Please Select Aux Brake");
             }

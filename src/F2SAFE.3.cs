@@ -1,7 +1,3 @@
-using PRIDATIX.Class_Orders;
-using PRIDATIX.Forms;
-using PRIDATIX.InsulationClass;
-using PRIDATIX.Utility_Classes;
 using Microsoft.Win32;
 using System;
 using System.Data.OleDb;

@@ -750,7 +750,7 @@ namespace PRIDATIX
 				}
 				// This replaces the brake cost set at 713. The later blocks at 730 and 735 can
 				// override it again, so the last true condition decides.
-				if (strOpt[26] == true && strOpt[17] == false)
+				if (strOpt[26] == true && strOpt[58] == false)
 				{
 					TXT_MAIN_BRAKE_COST.Text = D.MAIN_BRAKE_COST(0, false, true, false, false, strOther[11], mkw,
 							Convert.ToDouble(strOther[5]), strOpt[10]).ToString();
@@ -806,7 +806,7 @@ namespace PRIDATIX
 						}
 						strOther[87] = D.DCEM_KGM(Convert.ToDouble(TXT_AUX_DCEM_BR_DIA.Text)).ToString();
 					}
-					if (strOpt[28] == true && strOpt[17] == false)
+					if (strOpt[28] == true && strOpt[60] == false)
 					{
 						TXT_AUX_BRAKE_COST.Text = D.MAIN_BRAKE_COST(0, false, true, false, false, strOther[11], auxkw,
 								Convert.ToDouble(strOther[8]), strOpt[10]).ToString();
@@ -971,7 +971,7 @@ namespace PRIDATIX
 					TXT_CTM_GEARBOX.Text = D.PANETORY_GEARBOX(D.PANETORY_GEARBOX_DRUM(160)).ToString();
 					TXT_CTM_BRAKE_DIA.Text = "160";
 					TXT_CTM_BRAKE.Text = Convert.ToString(D.MAIN_MICRO_BRAKE_COST(160, true, false, false, false,
-									strOther[11], 6, Convert.ToDouble(strOther[5]), strOpt[10]) * Convert.ToDouble(strOther[45]));
+									strOther[11], 6, Convert.ToDouble(strOther[5]), strOpt[10]));
 				}
 				else
 				{
@@ -994,7 +994,7 @@ namespace PRIDATIX
 					TXT_LTM_GEARBOX.Text = D.PANETORY_GEARBOX(D.PANETORY_GEARBOX_DRUM(160)).ToString();
 					TXT_LTM_BRAKE_DIA.Text = "160";
 					TXT_LTM_BRAKE.Text = Convert.ToString(D.MAIN_MICRO_BRAKE_COST(160, true, false, false, false, strOther[11], 6,
-							Convert.ToDouble(strOther[5]), strOpt[10]) * Convert.ToDouble(strOther[45]));
+							Convert.ToDouble(strOther[5]), strOpt[10]));
 					// When strOpt[5] is false, all three long-travel micro parts are doubled.
 					if (strOpt[5] == false)
 					{

@@ -52,7 +52,11 @@ namespace PRIDATIX.Tests
 
         public static void Check(object owner, string name, bool value)
         {
-            Get<CheckBox>(owner, name).Checked = value;
+            Control option = Get<Control>(owner, name);
+            if (option is RadioButton)
+                ((RadioButton)option).Checked = value;
+            else
+                ((CheckBox)option).Checked = value;
         }
 
         public static List<string> Click(object owner, string button)

@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace PRIDATIX.Tests
+{
+    public class SafePathTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        /// <summary>F2SAFE filled in as a user does; auxSwl "0" leaves the aux hoist out.</summary>
+        static F2SAFE Specify(string swl, string auxSwl, string lift, string span, string dutyClass)
+        {
+            F2SAFE spec = new F2SAFE();
+            spec.Show();
+            Ui.Set(spec, "CMBMAINSWL", swl);
+            Ui.Set(spec, "CMBMAINHT", lift);
+            Ui.Set(spec, "CMB_CLASS", dutyClass);
+            Ui.Set(spec, "TXTSPAN", span);
+            Ui.Check(spec, "CHMAINEHT", true);
+            if (auxSwl != "0")
+            {
+                Ui.Check(spec, "OPTAUX", true);
+                Ui.Set(spec, "AUX_SWL", auxSwl);
+                Ui.Set(spec, "CMBAUXHT", lift);
+                Ui.Set(spec, "CMBAUXFALLS", "4");
+                Ui.Set(spec, "CMBAUXSPEED", "5");
+                Ui.Check(spec, "CHAUXEHT", true);
+            }
+            return spec;
+        }
+
+        [Theory]
+        [InlineData("10", "3", "12", "18", "M5")]
+        [InlineData("20", "0", "12", "25", "M7")]
+        public void CraneIsCostedThroughToThePrintPreview(string swl, string auxSwl, string lift, string span, string dutyClass)
+        {
+            Assert.Empty(Ui.Click(Specify(swl, auxSwl, lift, span, dutyClass), "button1"));
+            F5SAFE costing = Ui.Opened<F5SAFE>();
+            Assert.Empty(Ui.Click(costing, "button2"));
+            double cost = Convert.ToDouble(Ui.Get<TextBox>(costing, "TXTCRANECOST").Text);
+            Assert.True(cost > 0);
+
+            Assert.Empty(Ui.Click(costing, "button1"));
+            F3SAFE sheet = Ui.Opened<F3SAFE>();
+            ListView rows = Ui.Get<ListView>(sheet, "listView1");
+            Assert.True(rows.Items.Count > 10);
+            Assert.Equal(cost.ToString("##,##,##,###"), Ui.Get<TextBox>(sheet, "TXTTOTALCOST").Text);
+            double amounts = rows.Items.Cast<ListViewItem>().Where(row => row.SubItems[2].Text != "").Sum(row => Convert.ToDouble(row.SubItems[2].Text));
+            Assert.InRange(amounts, cost - rows.Items.Count, cost + rows.Items.Count);
+
+            Ui.Click(sheet, "button1");
+            string shown = Ui.Get<CrystalReportViewer>(Ui.Opened<F6SAFE>(), "crystalReportViewer1").Content;
+            Assert.Contains("T1 = " + swl, shown);
+            foreach (ListViewItem row in rows.Items)
+                Assert.Contains(row.SubItems[1].Text, shown);
+        }
+
+        [Fact]
+        public void SavingBeforeTotalCostAsksForIt()
+        {
+            Ui.Click(Specify("10", "3", "12", "18", "M5"), "button1");
+            Assert.Equal(new[] { "Please Click Total Cost Button" }, Ui.Click(Ui.Opened<F5SAFE>(), "button1"));
+            Assert.Null(Ui.Opened<F3SAFE>());
+        }
+    
+        [Fact]
+        public void SpecificationAsksForABrakeForEachHoistItHas()
+        {
+            F2SAFE spec = Specify("10", "3", "12", "18", "M5");
+            Ui.Check(spec, "CHAUXEHT", false);
+            Assert.Equal(new[] { "Please Select Aux Brake" }, Ui.Click(spec, "button1"));
+            Ui.Check(spec, "CHMAINEHT", false);
+            Assert.Equal(new[] { "Please Select Main Brake" }, Ui.Click(spec, "button1"));
+            Assert.Null(Ui.Opened<F5SAFE>());
+            Ui.Check(spec, "CHMAINEHT", true);
+            Ui.Check(spec, "OPTAUX", false);
+            Assert.Empty(Ui.Click(spec, "button1"));
+        }
+
+        /// <summary>F5SAFE after "Total Cost" for the specification as changed by the caller.</summary>
+        static F5SAFE Cost(F2SAFE spec)
+        {
+            Assert.Empty(Ui.Click(spec, "button1"));
+            F5SAFE costing = Ui.Opened<F5SAFE>();
+            Assert.Empty(Ui.Click(costing, "button2"));
+            return costing;
+        }
+
+        [Fact]
+        public void InbuiltIntBrakeIsNotPricedOnTopOfItsMotor()
+        {
+            F2SAFE spec = Specify("10", "0", "12", "18", "M5");
+            Ui.Check(spec, "CHMAINEHT", false);
+            Ui.Check(spec, "CHMAININBUILT", true);
+            Ui.Check(spec, "OPT_MAIN_INB_INT", true);
+            Assert.Equal("0", Ui.Get<TextBox>(Cost(spec), "TXT_MAIN_BRAKE_COST").Text);
+        }
+
+        [Fact]
+        public void PlanetaryTravelBrakeIsOneBrakeWhateverTheHoistBrakeCount()
+        {
+            F2SAFE spec = Specify("10", "0", "12", "18", "M5");
+            Ui.Set(spec, "CMBEHTBRAKE", "2");
+            Ui.Check(spec, "OPTCTNO", false);
+            Ui.Check(spec, "OPTCTPLANETORY", true);
+            double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "SAFE", 6, 10, false);
+            Assert.True(brake > 0);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(Cost(spec), "TXT_CTM_BRAKE").Text);
+        }
+    }
+}
