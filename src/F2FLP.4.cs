@@ -64,7 +64,7 @@ namespace PRIDATIX
             }
             // OleDb binds ? placeholders by position and ignores the parameter names. These five
             // calls must stay in the order height, low capacity, high capacity, falls, class.
-            myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBMAINHT.Text));
+            myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBAUXHT.Text));
             myAdapter.SelectCommand.Parameters.AddWithValue("@LCAP", lcap);
             myAdapter.SelectCommand.Parameters.AddWithValue("@HCAP", ihcap);
             myAdapter.SelectCommand.Parameters.AddWithValue("@NOF", Convert.ToDouble(CMBAUXFALLS.Text));
@@ -1078,20 +1078,20 @@ namespace PRIDATIX
 
         private void OPT_FENNELIN_CheckedChanged(object sender, EventArgs e)
         {
-            if (OPT_FENNELIN.Checked)
+            if (OPT_BALIGA.Checked)
             {
-                OPT_VELVINIA.Checked = false;
+                OPT_SUDHIR.Checked = false;
             }
-            else { OPT_VELVINIA.Checked = true; }
+            else { OPT_SUDHIR.Checked = true; }
         }
 
         private void OPT_VELVINIA_CheckedChanged(object sender, EventArgs e)
         {
-            if (OPT_VELVINIA.Checked)
+            if (OPT_SUDHIR.Checked)
             {
-                OPT_FENNELIN.Checked = false;
+                OPT_BALIGA.Checked = false;
             }
-            else { OPT_FENNELIN.Checked = true; }
+            else { OPT_BALIGA.Checked = true; }
         }
 
         /// <summary>

@@ -761,7 +761,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Name = "T2";
 			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
 			MyTextBox.TabIndex = 396; 
-			MyTextBox.Text = "AUX GEARBOX , " + strOther[75];
+			MyTextBox.Text = "AUX GEARBOX , " + strOther[96];
 			
 			panel1.Controls.Add(MyTextBox);
 			
@@ -947,7 +947,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			// amount are still filled in.
 			if (strOpt[25]==true)
 			{
-				MyTextBox.Text ="MAIN HOIST BRAKE (EHT) " + strOther[89] +" Kgs DIA " + strOther[44] +" mm ";
+				MyTextBox.Text ="MAIN HOIST BRAKE (EHT) " + strOther[95] +" Kgs DIA " + strOther[44] +" mm ";
 			}
 			else
 			{
@@ -2443,7 +2443,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			// This is an exact, ordinal string compare, so strOther[12] must be exactly "2", with
 			// no spaces, to get the first wording. The same condition is repeated in the extras
 			// section, and the two must change together.
-			if (strOther[12]=="2" && strOpt[11]==true && strOpt[10]==true)
+			if (strOther[12]=="2" && strOpt[11]==true)
 			{
 				MyTextBox.Text ="RADIO REMOTE (HBC)" ;
 			}
@@ -4722,7 +4722,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.TabIndex = 396; 
 			// This is the same condition as the in-list remote label, so either row prints the
 			// same wording for the same options.
-			if (strOther[12]=="2" && strOpt[11]==true && strOpt[10]==true)
+			if (strOther[12]=="2" && strOpt[11]==true)
 			{
 				MyTextBox.Text ="RADIO REMOTE (HBC)" ;
 			}
@@ -4939,6 +4939,12 @@ public partial class F3FLP : System.Windows.Forms.Form
 		}
 		
 		button1.Focus();
+	}
+
+	private void button1_Click(object sender, System.EventArgs e)
+	{
+		F6FLP f6 = new F6FLP(strRate, strOpt, strOther);
+		f6.Show();
 	}
 
 }

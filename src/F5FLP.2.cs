@@ -152,7 +152,7 @@ namespace PRIDATIX
                 this.strRate[63] = this.TXT_AUX_MOTOR_COST.Text;
                 this.strOther[74] = this.TXT_AUX_MOTOR_KW.Text;
                 this.strRate[64] = this.TXT_AUX_GEARBOX_COST.Text;
-                this.strOther[75] = this.TXT_AUX_GEARBOX_MODEL.Text;
+                this.strOther[96] = this.TXT_AUX_GEARBOX_MODEL.Text;
                 this.strRate[65] = this.TXT_AUX_BRAKE_COST.Text;
                 this.strOther[78] = this.TXT_AUX_BRAKE_DIA.Text;
                 this.strRate[67] = this.TXT_AUX_HOOK.Text;
@@ -726,7 +726,7 @@ namespace PRIDATIX
                 myCommand.ExecuteNonQuery();
                 D = (D + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, "AUX GEARBOX , " + this.strOther[75], this.strRate[64], 1);
+                    myCommand = this.BomCommand(D, "AUX GEARBOX , " + this.strOther[96], this.strRate[64], 1);
                     myCommand.ExecuteNonQuery();
                     D = (D + 1);
                 }
@@ -744,7 +744,7 @@ namespace PRIDATIX
                 // The quantity for priced brakes comes from strOther[45].
                 if ((System.Convert.ToDouble(this.strRate[38]) != 0)) {
                     if (this.strOpt[25]) {
-                        myCommand = this.BomCommand(D, "MAIN HOIST BRAKE (EHT) " + this.strOther[89] + " Kgs DIA " + this.strOther[44] + " mm ", this.strRate[38], this.strOther[45]);
+                        myCommand = this.BomCommand(D, "MAIN HOIST BRAKE (EHT) " + this.strOther[95] + " Kgs DIA " + this.strOther[44] + " mm ", this.strRate[38], this.strOther[45]);
                         myCommand.ExecuteNonQuery();
                         D = (D + 1);
                     }

@@ -299,6 +299,7 @@ namespace PRIDATIX
         System.Data.DataSet ds = new DataSet();
         System.Data.DataTable Dt = new DataTable();
         DATAM D = new DATAM();
+        DATAM DataClass { get { return D; } }
         System.Drawing.Color clr = System.Drawing.Color.LimeGreen;
         /// <summary>
         /// These running values start at zero for every new form, so results from one form never
