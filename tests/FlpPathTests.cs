@@ -19,8 +19,10 @@ namespace PRIDATIX.Tests
         /// <summary>F2FLP filled in as a user does; auxSwl "0" leaves the aux hoist out.</summary>
         static F2FLP Specify(string swl, string auxSwl, string lift, string span, string dutyClass, string area, string zone)
         {
-            F2FLP spec = new F2FLP();
-            spec.Show();
+            FRMMAIN main = new FRMMAIN();
+            main.Show();
+            Ui.Click(main, "button5");
+            F2FLP spec = Ui.Opened<F2FLP>();
             Ui.Set(spec, "CMBMAINSWL", swl);
             Ui.Set(spec, "CMBMAINHT", lift);
             Ui.Set(spec, "CMB_CLASS", dutyClass);
@@ -78,6 +80,14 @@ namespace PRIDATIX.Tests
             Assert.True(bom.Tables[0].Rows.Count > 10);
             foreach (DataRow row in bom.Tables[0].Rows)
                 Assert.Contains((string)row[0], shown);
+        }
+
+        [Fact]
+        public void RateButtonOpensTheRateEditor()
+        {
+            Ui.Click(Specify("5", "0", "10", "10", "M5", "FLP (II A/IIB)", "1"), "button1");
+            Ui.Click(Ui.Opened<F5FLP>(), "button4");
+            Assert.NotNull(Ui.Opened<FrmRateChange>());
         }
 
         [Fact]

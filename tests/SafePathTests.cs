@@ -16,8 +16,10 @@ namespace PRIDATIX.Tests
         /// <summary>F2SAFE filled in as a user does; auxSwl "0" leaves the aux hoist out.</summary>
         static F2SAFE Specify(string swl, string auxSwl, string lift, string span, string dutyClass)
         {
-            F2SAFE spec = new F2SAFE();
-            spec.Show();
+            FRMMAIN main = new FRMMAIN();
+            main.Show();
+            Ui.Click(main, "button1");
+            F2SAFE spec = Ui.Opened<F2SAFE>();
             Ui.Set(spec, "CMBMAINSWL", swl);
             Ui.Set(spec, "CMBMAINHT", lift);
             Ui.Set(spec, "CMB_CLASS", dutyClass);
