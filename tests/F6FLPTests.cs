@@ -1,6 +1,5 @@
 extern alias app;
 using System.Linq;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 using OleDbCommand = app::System.Data.OleDb.OleDbCommand;
 
@@ -28,7 +27,7 @@ namespace PRIDATIX.Tests
 
             F6FLP preview = new F6FLP(strRate, new bool[100], strOther);
             preview.Show();
-            string shown = Ui.Get<CrystalReportViewer>(preview, "crystalReportViewer1").Content;
+            string shown = Ui.Preview(preview);
             preview.Close();
 
             Assert.Contains("T1 = 10/3  TON  X 12 MTRS LIFT X 18 M SPAN", shown);

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 using OleDbDataAdapter = app::System.Data.OleDb.OleDbDataAdapter;
 
@@ -73,7 +72,7 @@ namespace PRIDATIX.Tests
             Assert.Equal(cost.ToString("##,##,##,###"), SheetAmount(sheet, "TOTAL COST"));
 
             Ui.Click(sheet, "button1");
-            string shown = Ui.Get<CrystalReportViewer>(Ui.Opened<F6FLP>(), "crystalReportViewer1").Content;
+            string shown = Ui.Preview(Ui.Opened<F6FLP>());
             Assert.Contains("T1 = " + swl, shown);
             DataSet bom = new DataSet();
             new OleDbDataAdapter("SELECT DESCRIPTION FROM BOM", Db.Connection()).Fill(bom);

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 namespace PRIDATIX.Tests
@@ -57,7 +56,7 @@ namespace PRIDATIX.Tests
             Assert.InRange(amounts, cost - rows.Items.Count, cost + rows.Items.Count);
 
             Ui.Click(sheet, "button1");
-            string shown = Ui.Get<CrystalReportViewer>(Ui.Opened<F6SAFE>(), "crystalReportViewer1").Content;
+            string shown = Ui.Preview(Ui.Opened<F6SAFE>());
             Assert.Contains("T1 = " + swl, shown);
             foreach (ListViewItem row in rows.Items)
                 Assert.Contains(row.SubItems[1].Text, shown);

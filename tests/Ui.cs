@@ -64,6 +64,12 @@ namespace PRIDATIX.Tests
             return Run(() => Get<Button>(owner, button).PerformClick());
         }
 
+        /// <summary>What the print preview's report viewer shows.</summary>
+        public static string Preview(Form preview)
+        {
+            return Get<Control>(preview, "crystalReportViewer1").Controls[0].Text;
+        }
+
         /// <summary>The newest open form of that type, or null.</summary>
         public static T Opened<T>() where T : Form
         {

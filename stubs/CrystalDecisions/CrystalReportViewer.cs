@@ -33,12 +33,6 @@ namespace CrystalDecisions.Windows.Forms
         public string ViewTimeSelectionFormula { get; set; }
         public ParameterFields ParameterFieldInfo { get; set; }
 
-        /// <summary>The text the viewer shows.</summary>
-        public string Content
-        {
-            get { return view.Text; }
-        }
-
         public object ReportSource
         {
             get { return reportSource; }
