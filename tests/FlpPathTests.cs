@@ -60,7 +60,7 @@ namespace PRIDATIX.Tests
 
         [Theory]
         [InlineData("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1")]
-        [InlineData("5", "0", "10", "10", "M5", "FLP (II C)", "1")]
+        [InlineData("5", "0", "10", "10", "M8", "FLP (II C)", "1")]
         public void CraneIsCostedThroughToThePrintPreview(string swl, string auxSwl, string lift, string span, string dutyClass, string area, string zone)
         {
             F5FLP costing = Cost(Specify(swl, auxSwl, lift, span, dutyClass, area, zone));
@@ -70,6 +70,7 @@ namespace PRIDATIX.Tests
             Assert.Empty(Ui.Click(costing, "button1"));
             F3FLP sheet = Ui.Opened<F3FLP>();
             Assert.Equal(cost.ToString("##,##,##,###"), SheetAmount(sheet, "TOTAL COST"));
+            Assert.Contains("DUTY CLASS-(" + dutyClass + ")", Ui.Get<Label>(sheet, "label3").Text);
 
             Ui.Click(sheet, "button1");
             string shown = Ui.Preview(Ui.Opened<F6FLP>());
