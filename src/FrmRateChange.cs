@@ -195,6 +195,13 @@ namespace PRIDATIX
                 myConnection.Open();
             }
 
+            // Every rate is converted before the delete, so a value that is not a number stops the
+            // save with the table untouched.
+            for (i = 0; i < DATAGPIPE.RowCount; i++)
+            {
+                Convert.ToDouble(DATAGPIPE.Rows[i].Cells[0].Value);
+                Convert.ToDouble(DATAGPIPE.Rows[i].Cells[1].Value);
+            }
             // The delete runs only when the grid has rows, so an empty grid never wipes the table.
             if (DATAGPIPE.RowCount > 0)
             {
@@ -206,8 +213,6 @@ namespace PRIDATIX
                 // The insert lists no columns, so values must match the table's column order: rate
                 // below 500, then rate above 500.
                 myCommand = new OleDbCommand("INSERT INTO  DRUM_PIPE_RATE VALUES(?, ? ) ", myConnection);
-                // Failed conversions stop the loop partway, after the delete has already run, with
-                // no transaction to undo it.
                 myCommand.Parameters.AddWithValue("@RATE500", Convert.ToDouble(DATAGPIPE.Rows[i].Cells[0].Value));
                 myCommand.Parameters.AddWithValue("@RATEMORE500", Convert.ToDouble(DATAGPIPE.Rows[i].Cells[1].Value));
                 myCommand.ExecuteNonQuery();
@@ -228,6 +233,13 @@ namespace PRIDATIX
                 myConnection.Open();
             }
 
+            for (i = 0; i < DATAGSTEEL.RowCount; i++)
+            {
+                Convert.ToDouble(DATAGSTEEL.Rows[i].Cells[0].Value);
+                Convert.ToDouble(DATAGSTEEL.Rows[i].Cells[1].Value);
+                Convert.ToDouble(DATAGSTEEL.Rows[i].Cells[2].Value);
+                Convert.ToDouble(DATAGSTEEL.Rows[i].Cells[3].Value);
+            }
             if (DATAGSTEEL.RowCount > 0)
             {
                 myCommand = new OleDbCommand("DELETE FROM STEELRATE", myConnection);

@@ -31,6 +31,27 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void RateThatIsNotANumberLeavesTheSavedRatesAsTheyWere()
+        {
+            FrmRateChange form = new FrmRateChange(true);
+            form.Show();
+            DataGridView pipe = Ui.Get<DataGridView>(form, "DATAGPIPE");
+            DataGridView steel = Ui.Get<DataGridView>(form, "DATAGSTEEL");
+            DATAM data = new DATAM(Db.Connection());
+            double pipeRate = data.DRUM_PIPE_RATE(400), steelRate = data.STEEL_RATE();
+            TabControl tabs = Ui.Get<TabControl>(form, "tabControl2");
+            tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage5");
+            pipe.Rows[0].Cells[1].Value = "1l2";
+            Assert.Throws<System.FormatException>(() => Ui.Click(form, "CMDPIPE"));
+            tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage6");
+            steel.Rows[0].Cells[3].Value = "6S";
+            Assert.Throws<System.FormatException>(() => Ui.Click(form, "CMDSTEEL"));
+            form.Close();
+            Assert.Equal(pipeRate, data.DRUM_PIPE_RATE(400));
+            Assert.Equal(steelRate, data.STEEL_RATE());
+        }
+
+        [Fact]
         public void TheWheelTabIsOnlyForFlameproof()
         {
             FrmRateChange form = new FrmRateChange(false);
