@@ -103,9 +103,9 @@ namespace PRIDATIX
                 {
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\20T_SHAFT\" + RFile);
                     string lineread = "";
-                    // Each report must have at least 251 lines. Reading continues until lines 0 to
-                    // 250 are held, so index 203 below is always filled.
-                    while (MyArr.Count <= 250)
+                    // Reading stops once lines 0 to 250 are held or the file ends. Index 203 is the
+                    // highest one read below.
+                    while (MyArr.Count <= 250 && lineread != null)
                     {
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
@@ -204,9 +204,9 @@ namespace PRIDATIX
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\TXT25FLP\" + RFile);
                     string lineread = "";
 
-                    // Each report must have at least 91 lines. Reading continues until lines 0 to
-                    // 90 are held, covering index 61, the highest one used below.
-                    while (MyArr.Count <= 90)
+                    // Reading stops once lines 0 to 90 are held or the file ends. Index 61 is the
+                    // highest one used below.
+                    while (MyArr.Count <= 90 && lineread != null)
                     {
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
@@ -336,9 +336,9 @@ namespace PRIDATIX
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\TEMP\" + RFile);
                     string lineread = "";
 
-                    // Each report must have at least 751 lines. Index 723 is the highest one read
-                    // below.
-                    while (MyArr.Count <= 750)
+                    // Reading stops once lines 0 to 750 are held or the file ends. Index 723 is the
+                    // highest one read below.
+                    while (MyArr.Count <= 750 && lineread != null)
                     {
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
