@@ -91,6 +91,8 @@ namespace PRIDATIX
 
 
 
+            try
+            {
             // Reads every .txt report in this folder and inserts one row per file.
             DirectoryInfo d = new DirectoryInfo(@"D:\20T_SHAFT");
             FileInfo[] Files = d.GetFiles("*.txt");
@@ -110,6 +112,7 @@ namespace PRIDATIX
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
                     }
+                    sr.Close();
 
 
                     string Crd = ""; string Crh = "";
@@ -135,12 +138,16 @@ namespace PRIDATIX
                     // The list is shared across files, so it is emptied before the next report is
                     // read.
                     MyArr.Clear();
-                    sr.Close();
 
 
 
 
                 }
+            }
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
 
@@ -190,6 +197,8 @@ namespace PRIDATIX
             M3 = "";
             jibcrane = "";
 
+            try
+            {
             // The doubled backslash in this verbatim string stays literal. Windows accepts it as a
             // single separator.
             DirectoryInfo d = new DirectoryInfo(@"D:\\TXT25FLP");
@@ -211,6 +220,7 @@ namespace PRIDATIX
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
                     }
+                    sr.Close();
                     string Crd = ""; string Crh = "";
 
                     string m11 = MyArr[8].ToString().Substring(0, 5).Trim();        //crane id
@@ -275,7 +285,6 @@ namespace PRIDATIX
                     myCommand.ExecuteNonQuery();
 
                     MyArr.Clear();
-                    sr.Close();
 
                     
 
@@ -284,6 +293,11 @@ namespace PRIDATIX
 
                     
                 }
+            }
+            }
+            finally
+            {
+                myConnection.Close();
             }
 
 
@@ -324,6 +338,8 @@ namespace PRIDATIX
 
 
 
+            try
+            {
             DirectoryInfo d = new DirectoryInfo(@"D:\TEMP");
             FileInfo[] Files = d.GetFiles("*.txt");
             int n = Files.Length;
@@ -343,6 +359,7 @@ namespace PRIDATIX
                         lineread = sr.ReadLine();
                         if (lineread != null) MyArr.Add(lineread);
                     }
+                    sr.Close();
 
 
                     string Crd = ""; string Crh = "";
@@ -369,10 +386,14 @@ namespace PRIDATIX
                     myCommand.Parameters.AddWithValue("@p6", m1_1);
                     myCommand.ExecuteNonQuery();
                     MyArr.Clear();
-                    sr.Close();
 
 
                 }
+            }
+            }
+            finally
+            {
+                myConnection.Close();
             }
 
 
