@@ -1254,10 +1254,10 @@ public partial class F3FLP : System.Windows.Forms.Form
 				}
 				else
 				{
-					if (strOpt[30]==true && strOpt[19]==false)
+					if (strOpt[37]==true || strOpt[62]==true || (strOpt[30]==true && strOpt[19]==false))
 					{
-						// For an inbuilt disc brake (strOpt[30] without strOpt[19]) the whole
-						// total is listed as one unit.
+						// For an encapsulated, TEMPORITI or inbuilt disc brake (strOpt[30] without
+						// strOpt[19]) the whole total is listed as one unit.
 						dblRate = Convert.ToDouble( strRate[18]);
 					}
 				}
@@ -1277,7 +1277,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				}
 				else
 				{
-					if (strOpt[30]==true && strOpt[19]==false)
+					if (strOpt[37]==true || strOpt[62]==true || (strOpt[30]==true && strOpt[19]==false))
 					{
 						MyTextBox.Text ="1" ; 
 					}
@@ -3033,7 +3033,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Name = "T2";
 			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
 			MyTextBox.TabIndex = 396; 
-			MyTextBox.Text ="C.T. PLANETARY BRAKE 18 Kgs DIA " + strOther[49] + "mm";
+			MyTextBox.Text ="C.T. PLANETARY BRAKE 18 Kgs DIA " + strOther[50] + "mm";
 			panel1.Controls.Add(MyTextBox);
 			
 			MyTextBox = new TextBox();

@@ -1077,7 +1077,7 @@ namespace PRIDATIX
                     myCommand = this.BomCommand(D, "C.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P", this.strRate[45], 1);
                     myCommand.ExecuteNonQuery();
                     D = (D + 1);
-                    myCommand = this.BomCommand(D, "C.T. PLANETARY BRAKE 18 Kgs DIA " + this.strOther[49] + "mm", this.strRate[46], 1);
+                    myCommand = this.BomCommand(D, "C.T. PLANETARY BRAKE 18 Kgs DIA " + this.strOther[50] + "mm", this.strRate[46], 1);
                     myCommand.ExecuteNonQuery();
                     D = (D + 1);
                 }

@@ -214,13 +214,13 @@ namespace PRIDATIX
         private void OPTPANELWITHFUSE_CheckedChanged(object sender, System.EventArgs e)
         {
             // Fuse, without-fuse and MCB form a set of three. Unchecking fuse falls back to
-            // without-fuse and leaves MCB unchanged.
+            // without-fuse unless MCB has been chosen instead.
             if (OPTPANELWITHFUSE.Checked == true)
             {
                 OPTPANELWITHOUTFUSE.Checked = false;
                 OPTPANELWITHMCB.Checked = false;
             }
-            else
+            else if (OPTPANELWITHMCB.Checked == false)
             {
                 OPTPANELWITHOUTFUSE.Checked = true;
             }
@@ -241,13 +241,13 @@ namespace PRIDATIX
         private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
         {
             // This handler reads OPTPANELWITHMCB, not radioButton1. Unchecking MCB falls back to
-            // without-fuse.
+            // without-fuse unless fuse has been chosen instead.
             if (OPTPANELWITHMCB.Checked == true)
             {
                 OPTPANELWITHFUSE.Checked = false;
                 OPTPANELWITHOUTFUSE.Checked = false;
             }
-            else
+            else if (OPTPANELWITHFUSE.Checked == false)
             {
                 OPTPANELWITHOUTFUSE.Checked = true;
             }

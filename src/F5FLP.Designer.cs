@@ -854,7 +854,7 @@ namespace PRIDATIX
 						this.TXT_AUX_PLNT_MOTOR_KW.Text = DataClass.MOTOR_KW(this.strOther[11], this.strOther[42], this.strOther[16], 6.0, Convert.ToDouble(this.textBox4.Text) / 10.0).ToString();
 						this.TXT_AUX_PLNT_MOTOR_COST.Text = DataClass.MOTOR_COST(this.strOther[11], this.strOther[42], this.strOther[16], 6.0, Convert.ToDouble(this.textBox4.Text) / 10.0, false, false).ToString();
 						this.TXT_AUX_PLNT_GEARBOX_COST.Text = DataClass.PANETORY_GEARBOX(DataClass.PANETORY_GEARBOX_DRUM(Convert.ToDouble(this.TXT_AUX_BRAKE_DIA.Text))).ToString();
-						microBrakeTorque = Math.Round(this.MKW / 10.0 * 975.0 * 1.5 * Convert.ToDouble(this.TXT_AMBTEMP_CONST.Text) / 960.0, 2);
+						microBrakeTorque = Math.Round(this.AUX_MKW / 10.0 * 975.0 * 1.5 * Convert.ToDouble(this.TXT_AMBTEMP_CONST.Text) / 960.0, 2);
 						this.TXT_AUX_PLNT_BRAKE_DIA.Text = DataClass.MAIN_MICRO_BRAKE_DIA(true, false, false, false, this.strOther[11], microBrakeTorque, Convert.ToDouble(this.strOther[8])).ToString();
 						this.TXT_AUX_PLNT_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_MICRO_BRAKE_COST(Convert.ToDouble(this.TXT_AUX_PLNT_BRAKE_DIA.Text), true, false, false, false, this.strOther[11], microBrakeTorque, Convert.ToDouble(this.strOther[8]), this.strOpt[10]));
 					}

@@ -183,5 +183,57 @@ namespace PRIDATIX.Tests
             Assert.Contains(boxes.Cast<Control>(), box => box.Text.StartsWith("RADIO REMOTE (HBC)"));
             Assert.DoesNotContain(boxes.Cast<Control>(), box => box.Text.StartsWith("RADIO REMOTE") && !box.Text.Contains("HBC"));
         }
+
+        [Fact]
+        public void CostSheetRatesTheCtDiskBrakeThatWasPriced()
+        {
+            F2FLP spec = Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1");
+            Ui.Check(spec, "OPTCTBRAKEEHT", true);
+            Ui.Set(spec, "CMB_ZONE", "2");
+            Ui.Check(spec, "OPTCTBRAKEINBUILT", true);
+            F5FLP costing = Cost(spec);
+            string brake = Convert.ToDouble(Ui.Get<TextBox>(costing, "TXT_CT_BRAKE").Text).ToString("##,##,##,###");
+            Assert.Empty(Ui.Click(costing, "button1"));
+            Control.ControlCollection boxes = Ui.Get<Panel>(Ui.Opened<F3FLP>(), "panel1").Controls;
+            Control row = boxes.Cast<Control>().First(box => box.Name == "T2" && box.Text == "C.T. ENCAPSULATED DISK BRAKE (INTORQ MAKE)");
+            Assert.Equal(new[] { brake, "1", brake }, new[] { "T3", "T4", "T5" }.Select(name => boxes.Cast<Control>().First(box => box.Name == name && box.Top == row.Top).Text));
+        }
+
+        [Fact]
+        public void CtPlanetaryBrakeIsListedWithTheCtMicroBrakeDiameter()
+        {
+            F2FLP spec = Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1");
+            Ui.Check(spec, "OPTCTPLANETORY", true);
+            Assert.Empty(Ui.Click(Cost(spec), "button1"));
+            string line = "C.T. PLANETARY BRAKE 18 Kgs DIA 160mm";
+            Assert.Contains(Ui.Get<Panel>(Ui.Opened<F3FLP>(), "panel1").Controls.Cast<Control>(), box => box.Text == line);
+            DataSet bom = new DataSet();
+            new OleDbDataAdapter("SELECT DESCRIPTION FROM BOM", Db.Connection()).Fill(bom);
+            Assert.Contains(bom.Tables[0].Rows.Cast<DataRow>(), row => (string)row[0] == line);
+        }
+
+        [Fact]
+        public void PanelTypeKeepsTheOptionChosen()
+        {
+            Ui.Click(Specify("5", "0", "10", "10", "M5", "FLP (II A/IIB)", "1"), "button1");
+            F5FLP costing = Ui.Opened<F5FLP>();
+            string[] panels = { "OPTPANELWITHFUSE", "OPTPANELWITHOUTFUSE", "OPTPANELWITHMCB" };
+            Ui.Check(costing, "OPTPANELWITHFUSE", true);
+            Ui.Check(costing, "OPTPANELWITHMCB", true);
+            Assert.Equal(new[] { false, false, true }, panels.Select(panel => Ui.Get<CheckBox>(costing, panel).Checked));
+            Ui.Check(costing, "OPTPANELWITHFUSE", true);
+            Assert.Equal(new[] { true, false, false }, panels.Select(panel => Ui.Get<CheckBox>(costing, panel).Checked));
+        }
+
+        [Fact]
+        public void AuxMicroBrakeIsSizedForTheAuxMotor()
+        {
+            F2FLP spec = Specify("20", "5", "12", "18", "M5", "FLP (II A/IIB)", "1");
+            Ui.Check(spec, "OPTAUXPLT", true);
+            F5FLP costing = Cost(spec);
+            double torque = Math.Round(Ui.Get<double>(costing, "AUX_MKW") / 10.0 * 975.0 * 1.5 / 960.0, 2);
+            double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "FLP (II A/IIB)", torque, 5, false);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(costing, "TXT_AUX_PLNT_BRAKE_COST").Text);
+        }
     }
 }
