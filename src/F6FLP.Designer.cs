@@ -10,6 +10,11 @@ namespace PRIDATIX
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Report.Close();
+                Report.Dispose();
+            }
             base.Dispose(disposing);
         }
 

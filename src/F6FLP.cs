@@ -482,7 +482,7 @@ namespace PRIDATIX
             // Every parameter must be added before this assignment. Names must match the ones
             // defined in Report2.rpt, or the viewer may ask for them at run time.
             crystalReportViewer1.ParameterFieldInfo = paramFields;
-            crystalReportViewer1.CreateGraphics();
+            crystalReportViewer1.CreateGraphics().Dispose();
             crystalReportViewer1.PerformAutoScale();
 
             // The database is expected next to the executable. A missing PRIDATIX.mdb or missing Jet
@@ -525,6 +525,7 @@ namespace PRIDATIX
             //zoom in to 100% (Full Size 100%)
 
             this.crystalReportViewer1.Zoom(100);
+            rptDoc.Dispose();
 
 
 
