@@ -317,15 +317,13 @@ namespace PRIDATIX
                        + strOther[37] + " T , CRAB WT " + TXT_CRAB_ASSLY_WT.Text + "T (ASSLY)", 0, 0);
                         myCommand.ExecuteNonQuery();
                     }
-                    // These are plain ifs rather than else-ifs. Their conditions exclude the
-                    // branch above and each other, so at most one C.T. speed row is still written.
-                    if (strOpt[8] == false && strOpt[23] == true)
+                    else if (strOpt[8] == false && strOpt[23] == true)
                     {
                         myCommand = BomCommand(0, "C.T. SPEED                           = " + strOther[17] + "/ " + Convert.ToDouble(strOther[17])/4
                     + " M/min , CRANE WT       = " + strOther[37] + " T, CRAB WT " + TXT_CRAB_ASSLY_WT.Text + "T (ASSLY)", 0, 0);
                         myCommand.ExecuteNonQuery();
                     }
-                    if (strOpt[8] == true && strOpt[23] == false)
+                    else if (strOpt[8] == true && strOpt[23] == false)
                     {
                         myCommand = BomCommand(0, "C.T. SPEED                           = " + strOther[17] + "/ " + Convert.ToDouble(strOther[17])/10
                     + " M/min , CRANE WT       = " + strOther[37] + " T, CRAB WT " + TXT_CRAB_ASSLY_WT.Text + "T (ASSLY)", 0, 0);
@@ -1102,12 +1100,10 @@ namespace PRIDATIX
                     myCommand = BomCommand(ln, "C.T. PLANETARY GEARBOX", strRate[47], 1);
                     myCommand.ExecuteNonQuery();
                     ln = ln + 1;
-                    // The C.T. planetary brake uses strOther[49], the same diameter as the
-                    // hoisting planetary brake.
                     myCommand = BomCommand(ln, "C.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P ", strRate[45], 1);
                     myCommand.ExecuteNonQuery();
                     ln = ln + 1;
-                    myCommand = BomCommand(ln, "C.T. PLANETARY BRAKE 18 Kgs DIA " + strOther[49] + "mm", strRate[46], 1);
+                    myCommand = BomCommand(ln, "C.T. PLANETARY BRAKE 18 Kgs DIA " + strOther[50] + "mm", strRate[46], 1);
                     myCommand.ExecuteNonQuery();
                     ln = ln + 1;
                 }

@@ -112,7 +112,11 @@ namespace PRIDATIX.Tests
             Ui.Check(spec, "OPTCTPLANETORY", true);
             double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "SAFE", 6, 10, false);
             Assert.True(brake > 0);
-            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(Cost(spec), "TXT_CTM_BRAKE").Text);
+            F5SAFE costing = Cost(spec);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(costing, "TXT_CTM_BRAKE").Text);
+            Assert.Empty(Ui.Click(costing, "button1"));
+            Assert.Contains(Ui.Get<ListView>(Ui.Opened<F3SAFE>(), "listView1").Items.Cast<ListViewItem>(),
+                row => row.SubItems[1].Text == "C.T. PLANETARY BRAKE 18 Kgs DIA 160mm");
         }
     }
 }
