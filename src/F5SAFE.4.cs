@@ -263,13 +263,13 @@ namespace PRIDATIX
         private void OPTPANELWITHFUSE_CheckedChanged(object sender, EventArgs e)
         {
             // Three panel choices: picking fuse or MCB clears the other two. Clearing fuse or MCB
-            // falls back to the "without fuse" option, so one of the three is always set.
+            // falls back to the "without fuse" option, unless the other one is now chosen.
             if (OPTPANELWITHFUSE.Checked)
             {
                 OPTPANELWITHOUTFUSE.Checked = false;
                 OPTPANELWITHMCB.Checked = false;
             }
-            else
+            else if (OPTPANELWITHMCB.Checked == false)
             {
                 OPTPANELWITHOUTFUSE.Checked = true;
             }
@@ -293,7 +293,7 @@ namespace PRIDATIX
                 OPTPANELWITHFUSE.Checked = false;
                 OPTPANELWITHOUTFUSE.Checked = false;
             }
-            else
+            else if (OPTPANELWITHFUSE.Checked == false)
             {
                 OPTPANELWITHOUTFUSE.Checked = true;
             }

@@ -118,5 +118,19 @@ namespace PRIDATIX.Tests
             Assert.Contains(Ui.Get<ListView>(Ui.Opened<F3SAFE>(), "listView1").Items.Cast<ListViewItem>(),
                 row => row.SubItems[1].Text == "C.T. PLANETARY BRAKE 18 Kgs DIA 160mm");
         }
+
+        [Fact]
+        public void PanelChoiceMovesBetweenFuseAndMcb()
+        {
+            Ui.Click(Specify("10", "0", "12", "18", "M5"), "button1");
+            F5SAFE costing = Ui.Opened<F5SAFE>();
+            Func<string> panel = () => string.Join(",", new[] { "OPTPANELWITHFUSE", "OPTPANELWITHOUTFUSE", "OPTPANELWITHMCB" }
+                .Where(name => Ui.Get<CheckBox>(costing, name).Checked));
+            Ui.Check(costing, "OPTPANELWITHMCB", true);
+            Ui.Check(costing, "OPTPANELWITHFUSE", true);
+            Assert.Equal("OPTPANELWITHFUSE", panel());
+            Ui.Check(costing, "OPTPANELWITHMCB", true);
+            Assert.Equal("OPTPANELWITHMCB", panel());
+        }
     }
 }
