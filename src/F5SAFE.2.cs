@@ -778,6 +778,8 @@ namespace PRIDATIX
 				//==============  AUXILIARY BRAKE + DE ==========
 				if (Convert.ToDouble(strOther[8]) > 0)
 				{
+					TXT_AUX_BRAKE_DIA.Text = "0"; TXT_AUX_BRAKE_COST.Text = "0";
+					TXT_AUX_DCEM_BR_DIA.Text = "0"; TXT_AUX_DCEM_BR_COST.Text = "0";
 					// auxkw starts at the main value. If none of strOpt[27], [52] or [61] is set,
 					// the auxiliary costs at 776 and 782 are priced with the main torque.
 					double auxkw = mkw;
@@ -942,9 +944,7 @@ namespace PRIDATIX
 							TXT_AUX_PLNT_MOTOR_COST.Text = Convert.ToString(Convert.ToDouble(TXT_AUX_PLNT_MOTOR_COST.Text) * 1.10);
 						}
 						TXT_AUX_PLNT_GEARBOX_COST.Text = D.PANETORY_GEARBOX(D.PANETORY_GEARBOX_DRUM(Convert.ToDouble(TXT_AUX_BRAKE_DIA.Text))).ToString();
-						// The auxiliary micro brake also takes its torque from MKW rather than
-						// AUX_KW.
-						mmkw = Math.Round(MKW / 10 * 975 * 1.5 * Convert.ToDouble(TXT_AMBTEMP_CONST.Text) / 960, 2);
+						mmkw = Math.Round(AUX_KW / 10 * 975 * 1.5 * Convert.ToDouble(TXT_AMBTEMP_CONST.Text) / 960, 2);
 						TXT_AUX_PLNT_BRAKE_DIA.Text = D.MAIN_MICRO_BRAKE_DIA(true, false, false, false, strOther[11], mmkw, Convert.ToDouble(strOther[8])).ToString();
 						TXT_AUX_PLNT_BRAKE_COST.Text = Convert.ToString(D.MAIN_MICRO_BRAKE_COST(Convert.ToDouble(TXT_AUX_PLNT_BRAKE_DIA.Text), true, false, false, false,
 										strOther[11], mmkw, Convert.ToDouble(strOther[8]), strOpt[10]));

@@ -132,5 +132,26 @@ namespace PRIDATIX.Tests
             Ui.Check(costing, "OPTPANELWITHMCB", true);
             Assert.Equal("OPTPANELWITHMCB", panel());
         }
+
+        [Fact]
+        public void AuxPlanetaryHoistIsPricedFromItsOwnPowerAndBrakeAsNowSpecified()
+        {
+            F2SAFE spec = Specify("20", "5", "12", "18", "M5");
+            Ui.Set(spec, "CMBAUXSPEED", "8");
+            Ui.Check(spec, "OPTMAINPLT", true);
+            Ui.Check(spec, "OPTAUXPLT", true);
+            F5SAFE first = Cost(spec);
+            // The 5 t aux hoist needs the smallest micro brake; the 20 t main hoist a larger one.
+            double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "SAFE", 0, 5, false);
+            Assert.NotEqual(brake.ToString(), Ui.Get<TextBox>(first, "TXT_MM_BRAKE").Text);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(first, "TXT_AUX_PLNT_BRAKE_COST").Text);
+
+            Ui.Check(spec, "CHAUXEHT", false);
+            Ui.Check(spec, "CHAUXINBUILT", true);
+            F5SAFE second = Cost(spec);
+            Assert.Empty(Ui.Click(first, "button2"));
+            foreach (string box in new[] { "TXT_AUX_BRAKE_COST", "TXT_AUX_PLNT_GEARBOX_COST" })
+                Assert.Equal(Ui.Get<TextBox>(second, box).Text, Ui.Get<TextBox>(first, box).Text);
+        }
     }
 }
