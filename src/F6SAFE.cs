@@ -276,7 +276,7 @@ namespace PRIDATIX
             // The parameters are given to the viewer rather than to the report document, and they
             // are matched by name, so each name must exist in Report2.rpt with a matching type.
             this.crystalReportViewer1.ParameterFieldInfo = parameterFields;
-            this.crystalReportViewer1.CreateGraphics();
+            this.crystalReportViewer1.CreateGraphics().Dispose();
             this.crystalReportViewer1.PerformAutoScale();
             // The database and the report file are both looked for in the application's startup
             // folder, so both files must sit next to the executable.
@@ -299,6 +299,7 @@ namespace PRIDATIX
             // The zoom is set to 100 percent after the source is assigned, because the viewer
             // applies the zoom to the report it is showing.
             this.crystalReportViewer1.Zoom(100);
+            document.Dispose();
         }
 
         protected override void Dispose(bool disposing)
@@ -306,6 +307,11 @@ namespace PRIDATIX
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.Report.Close();
+                this.Report.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1,5 +1,6 @@
 // Plain stand-in for the Crystal Reports engine's ReportDocument (the renderer is not on these
-// machines): Load does not read the report's layout, SetDataSource keeps the table.
+// machines): Load does not read the report's layout, SetDataSource keeps the table, Close and
+// Dispose have nothing to release.
 using System.Data;
 
 namespace CrystalDecisions.CrystalReports.Engine
@@ -15,6 +16,14 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void SetDataSource(DataTable dataTable)
         {
             DataSource = dataTable;
+        }
+
+        public void Close()
+        {
+        }
+
+        public void Dispose()
+        {
         }
     }
 }
