@@ -112,7 +112,46 @@ namespace PRIDATIX.Tests
             Ui.Check(spec, "OPTCTPLANETORY", true);
             double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "SAFE", 6, 10, false);
             Assert.True(brake > 0);
-            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(Cost(spec), "TXT_CTM_BRAKE").Text);
+            F5SAFE costing = Cost(spec);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(costing, "TXT_CTM_BRAKE").Text);
+            Assert.Empty(Ui.Click(costing, "button1"));
+            Assert.Contains(Ui.Get<ListView>(Ui.Opened<F3SAFE>(), "listView1").Items.Cast<ListViewItem>(),
+                row => row.SubItems[1].Text == "C.T. PLANETARY BRAKE 18 Kgs DIA 160mm");
+        }
+
+        [Fact]
+        public void PanelChoiceMovesBetweenFuseAndMcb()
+        {
+            Ui.Click(Specify("10", "0", "12", "18", "M5"), "button1");
+            F5SAFE costing = Ui.Opened<F5SAFE>();
+            Func<string> panel = () => string.Join(",", new[] { "OPTPANELWITHFUSE", "OPTPANELWITHOUTFUSE", "OPTPANELWITHMCB" }
+                .Where(name => Ui.Get<CheckBox>(costing, name).Checked));
+            Ui.Check(costing, "OPTPANELWITHMCB", true);
+            Ui.Check(costing, "OPTPANELWITHFUSE", true);
+            Assert.Equal("OPTPANELWITHFUSE", panel());
+            Ui.Check(costing, "OPTPANELWITHMCB", true);
+            Assert.Equal("OPTPANELWITHMCB", panel());
+        }
+
+        [Fact]
+        public void AuxPlanetaryHoistIsPricedFromItsOwnPowerAndBrakeAsNowSpecified()
+        {
+            F2SAFE spec = Specify("20", "5", "12", "18", "M5");
+            Ui.Set(spec, "CMBAUXSPEED", "8");
+            Ui.Check(spec, "OPTMAINPLT", true);
+            Ui.Check(spec, "OPTAUXPLT", true);
+            F5SAFE first = Cost(spec);
+            // The 5 t aux hoist needs the smallest micro brake; the 20 t main hoist a larger one.
+            double brake = new DATAM(Db.Connection()).MAIN_MICRO_BRAKE_COST(160, true, false, false, false, "SAFE", 0, 5, false);
+            Assert.NotEqual(brake.ToString(), Ui.Get<TextBox>(first, "TXT_MM_BRAKE").Text);
+            Assert.Equal(brake.ToString(), Ui.Get<TextBox>(first, "TXT_AUX_PLNT_BRAKE_COST").Text);
+
+            Ui.Check(spec, "CHAUXEHT", false);
+            Ui.Check(spec, "CHAUXINBUILT", true);
+            F5SAFE second = Cost(spec);
+            Assert.Empty(Ui.Click(first, "button2"));
+            foreach (string box in new[] { "TXT_AUX_BRAKE_COST", "TXT_AUX_PLNT_GEARBOX_COST" })
+                Assert.Equal(Ui.Get<TextBox>(second, box).Text, Ui.Get<TextBox>(first, box).Text);
         }
     }
 }
