@@ -555,15 +555,15 @@ namespace PRIDATIX
 		private void OPTLTPLNT_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Choosing planetary clears the other L.T. reductions. Unchecking it falls back to "no
-			// reduction". It also forces an EHT brake and hides DCEM, because planetary is offered
-			// only with EHT.
+			// reduction" unless another reduction is now checked. It also forces an EHT brake and
+			// hides DCEM, because planetary is offered only with EHT.
 			if(OPTLTPLNT.Checked==true)
 			{
 				OPTLTNO.Checked=false;
 				OPTLTPOLE.Checked=false;
 				OPTLTVFD.Checked=false;
 			}
-			else
+			else if(OPTLTPOLE.Checked==false && OPTLTVFD.Checked==false)
 			{
 				OPTLTNO.Checked=true;
 			}
@@ -596,7 +596,7 @@ namespace PRIDATIX
 				OPTCTPOLE.Checked=false;
 				OPTCTVVVD.Checked=false;
 			}
-			else
+			else if(OPTCTPOLE.Checked==false && OPTCTVVVD.Checked==false)
 			{
 				OPTCTNO.Checked=true;
 			}
@@ -626,7 +626,7 @@ namespace PRIDATIX
 				OPTAUXPOLE.Checked=false;
 				OPT_AUX_VFD.Checked=false;
 			}
-			else
+			else if(OPTAUXPOLE.Checked==false && OPT_AUX_VFD.Checked==false)
 			{
 				OPTAUXNO.Checked=true;
 			}
@@ -662,7 +662,7 @@ namespace PRIDATIX
 				OPTMAINPOLE.Checked=false;
 				OPTMAINVVVD.Checked=false;
 			}
-			else
+			else if(OPTMAINPOLE.Checked==false && OPTMAINVVVD.Checked==false)
 			{
 				OPTMAINNO.Checked=true;
 			}

@@ -98,7 +98,8 @@ namespace PRIDATIX
 
         /// <summary>
         /// The pole option is one of a group of four with OPTMAINNO, OPTMAINPLT and OPTMAINVVVD.
-        /// Unchecking it falls back to OPTMAINNO, so the group is never left empty by this handler.
+        /// Unchecking it falls back to OPTMAINNO unless the user has just checked another option
+        /// of the group, so the group is never left empty by this handler.
         /// </summary>
         private void OPTMAINPOLE_CheckedChanged(object sender, EventArgs e)
         {
@@ -111,7 +112,7 @@ namespace PRIDATIX
                 OPTMAINPLT.Checked = false;
                 OPTMAINVVVD.Checked = false;
             }
-             else 
+             else if (OPTMAINPLT.Checked == false && OPTMAINVVVD.Checked == false)
             {
                 OPTMAINNO.Checked = true;
             }
@@ -746,8 +747,9 @@ namespace PRIDATIX
         }
 
         /// <summary>
-        /// This is the auxiliary version of the main pole group. Unchecking falls back to OPTAUXNO,
-        /// and turning it on shows the same confirmation prompt.
+        /// This is the auxiliary version of the main pole group. Unchecking falls back to OPTAUXNO
+        /// unless another option is checked, and turning it on shows the same confirmation
+        /// prompt.
         /// </summary>
         private void OPTAUXPOLE_CheckedChanged(object sender, EventArgs e)
         {
@@ -757,7 +759,7 @@ namespace PRIDATIX
                 OPTAUXPLT.Checked = false;
                 OPT_AUX_VFD.Checked = false;
             }
-            else 
+            else if (OPTAUXPLT.Checked == false && OPT_AUX_VFD.Checked == false)
             {
                 OPTAUXNO.Checked = true;
             }
@@ -1280,7 +1282,8 @@ namespace PRIDATIX
         }
 
         /// <summary>
-        /// Like the pole option, clearing VVVD falls back to OPTMAINNO.
+        /// Like the pole option, clearing VVVD falls back to OPTMAINNO when no other option is
+        /// checked.
         /// </summary>
         private void OPTMAINVVVD_CheckedChanged(object sender, EventArgs e)
         {
@@ -1290,7 +1293,7 @@ namespace PRIDATIX
                 OPTMAINPLT.Checked = false;
                 OPTMAINPOLE.Checked = false;
             }
-            else 
+            else if (OPTMAINPLT.Checked == false && OPTMAINPOLE.Checked == false)
             {
                 OPTMAINNO.Checked = true;
             }
@@ -1314,7 +1317,7 @@ namespace PRIDATIX
                 OPTAUXPLT.Checked = false;
                 OPTAUXPOLE.Checked = false;
             }
-            else 
+            else if (OPTAUXPLT.Checked == false && OPTAUXPOLE.Checked == false)
             {
                 OPTAUXNO.Checked = true;
             }
@@ -1347,7 +1350,7 @@ namespace PRIDATIX
 
         /// <summary>
         /// The pole and VVVD/VFD handlers for cross and long travel fall back to the matching
-        /// "none" option when cleared.
+        /// "none" option when cleared and no other option of the group is checked.
         /// </summary>
         private void OPTCTPOLE_CheckedChanged(object sender, EventArgs e)
         {
@@ -1357,7 +1360,7 @@ namespace PRIDATIX
                 OPTCTPLANETORY.Checked = false;
                 OPTCTVVVD.Checked = false;
             }
-            else
+            else if (OPTCTPLANETORY.Checked == false && OPTCTVVVD.Checked == false)
             {
                 OPTCTNO.Checked = true;
             }
@@ -1372,7 +1375,7 @@ namespace PRIDATIX
                 OPTLTPLNT.Checked = false;
                 OPTLTVFD.Checked = false;
             }
-            else 
+            else if (OPTLTPLNT.Checked == false && OPTLTVFD.Checked == false)
             {
                 OPTLTNO.Checked = true;
             }
@@ -1386,7 +1389,7 @@ namespace PRIDATIX
                 OPTCTPLANETORY.Checked = false;
                 OPTCTPOLE.Checked = false;
             }
-            else
+            else if (OPTCTPLANETORY.Checked == false && OPTCTPOLE.Checked == false)
 
             {
                 OPTCTNO.Checked = true;
@@ -1401,7 +1404,7 @@ namespace PRIDATIX
                 OPTLTPLNT.Checked = false;
                 OPTLTPOLE.Checked = false;
             }
-            else 
+            else if (OPTLTPLNT.Checked == false && OPTLTPOLE.Checked == false)
             {
                 OPTLTNO.Checked = true;
             }

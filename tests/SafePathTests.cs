@@ -84,6 +84,26 @@ namespace PRIDATIX.Tests
             Assert.Empty(Ui.Click(spec, "button1"));
         }
 
+        [Fact]
+        public void ChangingASpeedReductionKeepsTheNewChoice()
+        {
+            F2SAFE spec = Specify("10", "3", "12", "18", "M5");
+            string[][] changes = {
+                new[] { "OPTMAINPOLE", "OPTMAINVVVD", "OPTMAINNO" },
+                new[] { "OPTAUXPOLE", "OPTAUXPLT", "OPTAUXNO" },
+                new[] { "OPTCTPOLE", "OPTCTPLANETORY", "OPTCTNO" },
+                new[] { "OPTLTPOLE", "OPTLTVFD", "OPTLTNO" },
+                new[] { "OPTLTVFD", "OPTLTPLNT", "OPTLTNO" } };
+            foreach (string[] change in changes)
+            {
+                Ui.Run(() => Ui.Check(spec, change[0], true));
+                Ui.Check(spec, change[1], true);
+                Assert.True(Ui.Get<CheckBox>(spec, change[1]).Checked, change[1]);
+                Assert.False(Ui.Get<CheckBox>(spec, change[0]).Checked, change[0]);
+                Assert.False(Ui.Get<CheckBox>(spec, change[2]).Checked, change[2]);
+            }
+        }
+
         /// <summary>F5SAFE after "Total Cost" for the specification as changed by the caller.</summary>
         static F5SAFE Cost(F2SAFE spec)
         {
