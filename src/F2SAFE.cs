@@ -246,8 +246,8 @@ namespace PRIDATIX
 				if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
 					swl1=Convert.ToDouble(Dt.Rows[0][0]);
 				// At a load of 30 or more, the band collapses to a single entry (swl2 equals
-				// swl1). Below 30 the band runs from the matched entry up to the next one. That
-				// needs at least two SWL rows at or above the load, or Rows[1] throws.
+				// swl1). Below 30 the band runs from the matched entry up to the next one. With
+				// only one SWL row at or above the load, swl2 stays 0 and the band is empty.
 				if(Convert.ToDouble(CMBMAINSWL.Text)>=30)
 				{
 					if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
@@ -257,7 +257,7 @@ namespace PRIDATIX
 				}
 				else
 				{
-					if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
+					if(!Dt.Rows[0][0].Equals(System.DBNull.Value) && Dt.Rows.Count>1)
 						swl2=Convert.ToDouble(Dt.Rows[1][0]);
 				}
 			}
@@ -283,11 +283,10 @@ namespace PRIDATIX
 			myAdapter.Fill(ds);
 			Dt=ds.Tables[0];
 			this.CMBMAINWIREROPEDIA.Items.Clear();
-			// For duty class M8, the diameter list is filled without checking the row count. Four
-			// falls with a load of at least 7.5, or two falls with at least 10, list only the
-			// first row. Any other combination lists the first two rows and needs at least two
-			// results.
-			if(CMB_CLASS.Text=="M8")
+			// For duty class M8 with at least one result, four falls with a load of at least 7.5,
+			// or two falls with at least 10, list only the first row. Any other combination lists
+			// the first two rows, or the only one. With no result the list stays empty.
+			if(CMB_CLASS.Text=="M8" && Dt.Rows.Count!=0)
 			{
 				if(Convert.ToDouble(CMBMAINFALLS.Text)==4 && Convert.ToDouble(CMBMAINSWL.Text)>=7.5 )
 				{
@@ -300,7 +299,8 @@ namespace PRIDATIX
 				else
 				{
 					CMBMAINWIREROPEDIA.Items.Add(Dt.Rows[0][0].ToString());
-					CMBMAINWIREROPEDIA.Items.Add(Dt.Rows[1][0].ToString());
+					if(Dt.Rows.Count>1)
+						CMBMAINWIREROPEDIA.Items.Add(Dt.Rows[1][0].ToString());
 				}
 			}
 			else
@@ -380,8 +380,8 @@ namespace PRIDATIX
 				if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
 					swl1=Convert.ToDouble(Dt.Rows[0][0]);
 				// Here the single-entry band starts at a load of 15 rather than 30 as for the main
-				// hoist. Below 15, a second SWL row at or above the load must exist, or Rows[1]
-				// throws.
+				// hoist. Below 15 without a second SWL row at or above the load, swl2 stays 0 and
+				// the band is empty.
 				if(Convert.ToDouble(AUX_SWL.Text)>=15)
 				{
 					if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
@@ -391,7 +391,7 @@ namespace PRIDATIX
 				}
 				else
 				{
-					if(!Dt.Rows[0][0].Equals(System.DBNull.Value))
+					if(!Dt.Rows[0][0].Equals(System.DBNull.Value) && Dt.Rows.Count>1)
 						swl2=Convert.ToDouble(Dt.Rows[1][0]);
 				}
 			}
@@ -415,9 +415,9 @@ namespace PRIDATIX
 			myAdapter.Fill(ds);
 			Dt=ds.Tables[0];
 			this.CMBAUXWIREROPEDIA.Items.Clear();
-			// The M8 branch indexes rows without a count check. The two-row case throws if fewer
-			// than two diameters match.
-			if(CMB_CLASS.Text=="M8")
+			// The M8 branch needs at least one matching diameter, and the two-row case lists the
+			// second only if it exists. With no match the list stays empty.
+			if(CMB_CLASS.Text=="M8" && Dt.Rows.Count!=0)
 			{
 				if(Convert.ToDouble(CMBAUXFALLS.Text)==4 && Convert.ToDouble(AUX_SWL.Text)>=7.5 )
 				{
@@ -430,7 +430,8 @@ namespace PRIDATIX
 				else
 				{
 					this.CMBAUXWIREROPEDIA.Items.Add(Dt.Rows[0][0].ToString());
-					this.CMBAUXWIREROPEDIA.Items.Add(Dt.Rows[1][0].ToString());
+					if(Dt.Rows.Count>1)
+						this.CMBAUXWIREROPEDIA.Items.Add(Dt.Rows[1][0].ToString());
 				}
 			}
 			else

@@ -104,6 +104,18 @@ namespace PRIDATIX.Tests
             }
         }
 
+        [Fact]
+        public void M8HoistWithNoRopeInItsBandIsNotAvailable()
+        {
+            F2SAFE spec = Specify("30", "0", "12", "18", "M8");
+            Assert.Empty(Ui.Get<ComboBox>(spec, "CMBMAINWIREROPEDIA").Items);
+            Assert.Equal(new[] { "Data not Avialable" }, Ui.Click(spec, "button1"));
+            Ui.Set(spec, "CMBMAINSWL", "10");
+            Ui.Check(spec, "OPTAUX", true);
+            Ui.Set(spec, "AUX_SWL", "15");
+            Assert.Empty(Ui.Get<ComboBox>(spec, "CMBAUXWIREROPEDIA").Items);
+        }
+
         /// <summary>F5SAFE after "Total Cost" for the specification as changed by the caller.</summary>
         static F5SAFE Cost(F2SAFE spec)
         {
