@@ -58,9 +58,10 @@ namespace PRIDATIX
                 if (OPTAUX.Checked)
                 {
                     // The chosen aux SWL must exist as a pair with the main SWL in the database.
-                    // On failure the click stops before any value is collected. Both fields must
-                    // parse as doubles, or Convert throws.
-                    if (!c.CHECH_AUX(Convert.ToDouble(CMBMAINSWL.Text), Convert.ToDouble(AUX_SWL.Text)))
+                    // On failure the click stops before any value is collected. An aux SWL left
+                    // empty (no pairs for this main SWL) fails the same way; otherwise both fields
+                    // must parse as doubles, or Convert throws.
+                    if (AUX_SWL.Text.Trim() == "" || !c.CHECH_AUX(Convert.ToDouble(CMBMAINSWL.Text), Convert.ToDouble(AUX_SWL.Text)))
                     {
                         MessageBox.Show("Data Not Avialable");
                         return;
@@ -692,6 +693,9 @@ namespace PRIDATIX
 
 		private void CMBMAINSWL_TextChanged(object sender, System.EventArgs e)
 		{
+			// While the box is cleared to type a new SWL there is nothing to convert yet.
+			if(CMBMAINSWL.Text.Trim()=="")
+				return;
 			CMBMAINFALLS.Items.Clear();
 			// Main SWL 15 allows 4 or 8 falls and defaults to 8. SWL 17 and above allows only 8.
 			// Everything else allows only 4. The 17+ rule runs after the others and overrides

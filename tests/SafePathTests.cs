@@ -85,6 +85,17 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void RetypingTheMainSwlToOneWithoutAuxPairsStopsTheAuxHoist()
+        {
+            F2SAFE spec = Specify("10", "3", "12", "18", "M5");
+            Ui.Set(spec, "CMBMAINSWL", "");
+            Ui.Set(spec, "CMBMAINSWL", "2");
+            Assert.Equal("", Ui.Get<ComboBox>(spec, "AUX_SWL").Text);
+            Assert.Equal(new[] { "Data Not Avialable" }, Ui.Click(spec, "button1"));
+            Assert.Null(Ui.Opened<F5SAFE>());
+        }
+
+        [Fact]
         public void ChangingASpeedReductionKeepsTheNewChoice()
         {
             F2SAFE spec = Specify("10", "3", "12", "18", "M5");
