@@ -69,9 +69,9 @@ namespace PRIDATIX
 
                 }
 
-                // The main, C.T. and L.T. checks below repeat the earlier ones without BCH, so a
-                // BCH-only main brake passes the first check but is stopped here.
-                if (CHMAINDCEM.Checked == false && CHMAINEHT.Checked == false && CHMAININBUILT.Checked == false)
+                // The main, C.T. and L.T. checks below repeat the earlier ones. BCH excludes the
+                // other main brakes, so a BCH-only main brake passes here too.
+                if (CHMAINDCEM.Checked == false && CHMAINEHT.Checked == false && CHMAININBUILT.Checked == false && CHMAINBCH.Checked == false)
                 {
                     MessageBox.Show("Please Select Main Hoist Brake");
                     return;
@@ -148,17 +148,19 @@ namespace PRIDATIX
                         strOther[58] = "SAMPLE CRANE WORKS";
                     }
                     strOther[59] = TXTCUSTOMER.Text;
-                    // The span and height limits only warn and move focus. Collection carries on,
-                    // and the calculation form still opens with the out-of-range value.
+                    // The span and height limits warn, move focus and stop, so the calculation
+                    // form does not open with an out-of-range value.
                     if (Convert.ToDouble(TXTSPAN.Text) > 30)
                     {
                         MessageBox.Show("Data not Avialable For Span >30");
                         TXTSPAN.Focus();
+                        return;
                     }
                     if (Convert.ToDouble(CMBMAINHT.Text) > 30)
                     {
                         MessageBox.Show("Data not Avialable For Ht >30");
                         CMBMAINHT.Focus();
+                        return;
                     }
 
 
@@ -212,10 +214,10 @@ namespace PRIDATIX
                     if (CHLTDCEM.Checked == true) strOpt[55] = true; else strOpt[55] = false;
                     if (CHMAINBCH.Checked == true) strOpt[56] = true; else strOpt[56] = false;
                     if (CH_AUX_BCH.Checked == true) strOpt[57] = true; else strOpt[57] = false;
-                    if (OPT_MAIN_INB_INT.Checked == true) strOpt[58] = true; else strOpt[58] = false;
-                    if (OPT_MAIN_INB_PETHE.Checked == true) strOpt[59] = true; else strOpt[59] = false;
-                    if (OPT_AUX_INB_INT.Checked == true) strOpt[60] = true; else strOpt[60] = false;
-                    if (OPT_AUX_INB_EMCO.Checked == true) strOpt[61] = true; else strOpt[61] = false;
+                    if (CHMAININBUILT.Checked == true && OPT_MAIN_INB_INT.Checked == true) strOpt[58] = true; else strOpt[58] = false;
+                    if (CHMAININBUILT.Checked == true && OPT_MAIN_INB_PETHE.Checked == true) strOpt[59] = true; else strOpt[59] = false;
+                    if (CHAUXINBUILT.Checked == true && OPT_AUX_INB_INT.Checked == true) strOpt[60] = true; else strOpt[60] = false;
+                    if (CHAUXINBUILT.Checked == true && OPT_AUX_INB_EMCO.Checked == true) strOpt[61] = true; else strOpt[61] = false;
                     if (OPTHANDGEAR.Checked == true) strOpt[66] = true; else strOpt[66] = false;
                     if (OPTLTHAND.Checked == true) strOpt[67] = true; else strOpt[67] = false;
                     // The unit-brake wattage is passed only when that option is chosen. Otherwise
@@ -337,7 +339,7 @@ namespace PRIDATIX
                         strOther[45] = CMBEHTBRAKE.Text;
 
                     }
-                    else if (OPT_MAIN_INB_PETHE.Checked == true)
+                    else if (CHMAININBUILT.Checked == true && OPT_MAIN_INB_PETHE.Checked == true)
                     {
                         if (CMB_EMCOQTY.Text == "Single")
                         {
@@ -363,7 +365,7 @@ namespace PRIDATIX
                         strOther[76] = CMBAUXBRAKE.Text;
 
                     }
-                    else if (OPT_AUX_INB_EMCO.Checked == true)
+                    else if (CHAUXINBUILT.Checked == true && OPT_AUX_INB_EMCO.Checked == true)
                     {
                         if (CMB_AUX_EMCO.Text == "Single")
                         {

@@ -43,9 +43,8 @@ namespace PRIDATIX
 
             else
             {
-                // This branch reads CMBEHTBRAKE, not CMBAUXBRAKE. With a planetary auxiliary drive
-                // (OPTAUXPLT) the DCEM option stays as it was.
-                if (CMBEHTBRAKE.Text == "1" && OPTAUXPLT.Checked==false)
+                // With a planetary auxiliary drive (OPTAUXPLT) the DCEM option stays as it was.
+                if (CMBAUXBRAKE.Text == "1" && OPTAUXPLT.Checked==false)
                 {
                     CH_AUX_DCEM.Visible = true;
                     CHAUXINBUILT.Visible = false;
