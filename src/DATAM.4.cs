@@ -360,8 +360,7 @@ public partial class DATAM
                  CRWT = CRWT + ((HT - 10) * 0.075);
              }
          }
-         // Every case except SWL 20–25 with TYPE "FLP" runs the else branch, including the SWL
-         // bands handled above.
+         // Above SWL 20 the rate is 0.1 for SWL 20–25 with TYPE "FLP", and 0.35 otherwise.
          if ((SWL > 20 && SWL <= 25) && TYPE=="FLP")
          {
              if (HT >= 10)
@@ -369,7 +368,7 @@ public partial class DATAM
                  CRWT = CRWT + ((HT - 10) * 0.1);
              }
          }
-         else 
+         else if (SWL > 20)
          {
              if (HT >= 10)
              {

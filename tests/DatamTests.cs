@@ -36,5 +36,11 @@ namespace PRIDATIX.Tests
             Assert.Equal(75000, data.MOTOR_COST("FLP (II A/IIB)", "CMP", "M5", 6, 0.37, false, true));
             Assert.Equal(147000, data.MOTOR_COST("FLP (II A/IIB)", "CMP", "M5", 6, 0.5, true, true));
         }
+
+        [Fact]
+        public void CraneWeightAddsOnlyItsOwnBandsHeightSurcharge()
+        {
+            Assert.Equal(10.76 + 4 * 0.05, data.CRANE_WT(10, 15, 0, "L/1000", "SAFE", 14, 4), 6);
+        }
     }
 }
