@@ -721,7 +721,7 @@ namespace PRIDATIX
             Dt = new DataTable();
             // The brake source is picked in priority order: EHT, then INBUILT, then DCEM, then
             // BCH. EHT picks by class and takes the smallest DIA. BRKDIA is used only by the DCEM
-            // lookup.
+            // lookup. With none of them set, the price is 0.
             if (EHT == true)
             {
                 if (ATEX == true)
@@ -759,6 +759,10 @@ namespace PRIDATIX
                             // For BCH, the first row of the whole table is priced, with no filter
                             // or ordering.
                             myAdapter = new System.Data.OleDb.OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
+                        }
+                        else
+                        {
+                            return P;
                         }
                     }
 

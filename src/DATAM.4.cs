@@ -26,8 +26,9 @@ public partial class DATAM
     #region "CRANE BRAKE DIA and COST"
 
      /// <summary>
-     /// Returns the first diameter found, or 0 for in-built brakes or when no row is found. For EHT
-     /// this is the smallest DIA listed for the class, since torque is not considered here.
+     /// Returns the first diameter found, or 0 for in-built brakes, with no brake type set or when
+     /// no row is found. For EHT this is the smallest DIA listed for the class, since torque is not
+     /// considered here.
      /// </summary>
      public double MAIN_BRAKE_DIA(bool EHT, bool INBUILT, bool DCEM, bool BCH, string CLASS, double SWL)
       {
@@ -50,6 +51,10 @@ public partial class DATAM
         {
             myAdapter = new OleDbDataAdapter("select DIA from BCH_BRAKE ", myConnection);
         }
+        else
+        {
+            return MDIA;
+        }
         myAdapter.Fill(ds); 
         Dt = ds.Tables[0];
         if (Dt.Equals(DBNull.Value) == false && Dt.Rows.Count != 0)
@@ -60,8 +65,8 @@ public partial class DATAM
        }
 
      /// <summary>
-     /// Returns column 1, DIA or MAIN_DIA, of the first row that meets the torque. The null check
-     /// is made on column 0.
+     /// Returns column 1, DIA or MAIN_DIA, of the first row that meets the torque, or 0 for in-built
+     /// brakes or with no brake type set.
      /// </summary>
      public double MAIN_BRAKE_DIA1(bool EHT, bool INBUILT, bool DCEM, bool BCH, string CLASS, double TORQUE, double SWL)
      {
@@ -80,12 +85,16 @@ public partial class DATAM
          {
              myAdapter = new OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
          }
+         else
+         {
+             return MDIA;
+         }
  
          myAdapter.Fill(ds); 
          Dt = ds.Tables[0];
          if (Dt.Equals(DBNull.Value) == false && Dt.Rows.Count != 0)
          {
-             if (Dt.Rows[0][0].Equals(DBNull.Value) == false) MDIA = Convert.ToDouble(Dt.Rows[0][1]);
+             if (Dt.Rows[0][1].Equals(DBNull.Value) == false) MDIA = Convert.ToDouble(Dt.Rows[0][1]);
          }
          return MDIA;
      }
@@ -111,19 +120,24 @@ public partial class DATAM
          {
              myAdapter = new OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
          }
+         else
+         {
+             return MDIA;
+         }
  
          myAdapter.Fill(ds); 
          Dt = ds.Tables[0];
          if (Dt.Equals(DBNull.Value) == false && Dt.Rows.Count != 0)
          {
-             if (Dt.Rows[0][0].Equals(DBNull.Value) == false) MDIA = Convert.ToDouble(Dt.Rows[0][1]);
+             if (Dt.Rows[0][1].Equals(DBNull.Value) == false) MDIA = Convert.ToDouble(Dt.Rows[0][1]);
          }
          return MDIA;
      }
 
      /// <summary>
-     /// Returns the price of the first qualifying brake, or 0 when no row matches. For EHT, "TORQUE
-     /// &gt;= ? ORDER BY TORQUE" picks the smallest brake that covers the required torque.
+     /// Returns the price of the first qualifying brake, or 0 with no brake type set or when no row
+     /// matches. For EHT, "TORQUE &gt;= ? ORDER BY TORQUE" picks the smallest brake that covers the
+     /// required torque.
      /// </summary>
      public double MAIN_BRAKE_COST(double BRKDIA, bool EHT, bool INBUILT, bool DCEM, bool BCH, string CLASS, double TORQUE, double SWL,bool ATEX)
      {
@@ -158,6 +172,10 @@ public partial class DATAM
         else if (BCH == true)
         {
             myAdapter = new OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
+        }
+        else
+        {
+            return MC;
         }
 
         myAdapter.Fill(ds); 
@@ -204,6 +222,10 @@ public partial class DATAM
          else if (BCH == true)
          {
              myAdapter = new OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
+         }
+         else
+         {
+             return MC;
          }
 
          myAdapter.Fill(ds); 

@@ -623,8 +623,9 @@ namespace PRIDATIX
                     }
 
                 }
-                else if (UBTYPE == "HPSV")
+                else
                 {
+                    // UBLIGHT lists only MV and SV: any other lamp type is priced as SV.
                     if (VOLT == "250 W")
                     {
                         myAdapter = new OleDbDataAdapter("select PRICE250 from UBLIGHT WHERE CLASS=? AND TYPE='SV' ", myConnection);

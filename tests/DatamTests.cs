@@ -42,5 +42,19 @@ namespace PRIDATIX.Tests
         {
             Assert.Equal(10.76 + 4 * 0.05, data.CRANE_WT(10, 15, 0, "L/1000", "SAFE", 14, 4), 6);
         }
+
+        [Fact]
+        public void InbuiltOrNoBrakeHasNoDrumDiameterAndNoBrakeCost()
+        {
+            Assert.Equal(0, data.MAIN_BRAKE_DIA1(false, true, false, false, "FLP (II A/IIB)", 10, 5));
+            Assert.Equal(0, data.MAIN_MICRO_BRAKE_DIA(false, true, false, false, "FLP (II A/IIB)", 10, 5));
+            Assert.Equal(0, data.BRAKE_COST(100, false, false, false, false, "FLP (II A/IIB)", 5, false));
+        }
+
+        [Fact]
+        public void LampWithoutAtexOtherThanMercuryVapourIsPricedAsSodiumVapour()
+        {
+            Assert.Equal(15600, data.UB_LIGHT("LED", "250 W", false, "FLP"));
+        }
     }
 }
