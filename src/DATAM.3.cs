@@ -91,7 +91,7 @@ namespace PRIDATIX
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
 
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -141,7 +141,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -202,7 +202,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -249,7 +249,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents

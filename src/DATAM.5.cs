@@ -439,10 +439,11 @@ namespace PRIDATIX
             Dt = ds.Tables[0];
             if (!(Dt.Equals(System.DBNull.Value) || Dt.Rows.Count == 0))
             {
-                // The FLP type takes row 1, which is one listed size above the minimum that fits.
-                if (TYPE == "FLP")
+                // The FLP type takes row 1, which is one listed size above the minimum that fits,
+                // when the table lists one.
+                if (TYPE == "FLP" && Dt.Rows.Count > 1)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[1][0].Equals(System.DBNull.Value))
                         WHEELLOAD = Math.Round(Convert.ToDouble(Dt.Rows[1][0]), 0);
                 }
                 else

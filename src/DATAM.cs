@@ -339,15 +339,14 @@ namespace PRIDATIX
             Dt = ds.Tables[0];
             if (!Dt.Equals(DBNull.Value) && Dt.Rows.Count != 0)
             {
-                // Any TYPE except exactly "MAIN", including null, reads the second column. The
-                // null check that guards the second-column read looks at the first column.
+                // Any TYPE except exactly "MAIN", including null, reads the second column.
                 if (TYPE == "MAIN")
                 {
                     if (!Dt.Rows[0][0].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][0]), 0);
                 }
                 else
                 {
-                    if (!Dt.Rows[0][0].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
+                    if (!Dt.Rows[0][1].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
                 }
             }
             return FLPPRICE;
@@ -390,7 +389,7 @@ namespace PRIDATIX
                 }
                 else
                 {
-                    if (!Dt.Rows[0][0].Equals(DBNull.Value)) PRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
+                    if (!Dt.Rows[0][1].Equals(DBNull.Value)) PRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
                 }
             }
             return PRICE;
