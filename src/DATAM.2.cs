@@ -61,7 +61,7 @@ namespace PRIDATIX
             double angle_rate=0, wgrag_rate =0, cost = 0;
 
             // The row is matched on the AUX flag and on a kW rating at or above the motor power.
-            myAdapter = new OleDbDataAdapter("select   ANGLE_RATE,WGRAG_RATE from DRAG_CHAIN WHERE AUX_FLAGE=? AND kW>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select   ANGLE_RATE,WGRAG_RATE from DRAG_CHAIN WHERE AUX_FLAGE=? AND kW>=? ORDER BY kW ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", AUX);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", KW);
             myAdapter.Fill(ds);
@@ -254,7 +254,7 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double DATA = 0;
-            myAdapter = new OleDbDataAdapter("select  DISTINCT DIA  FROM LTWHEEL  WHERE  SPAN>=? AND CAPACITY>=? AND AREA=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  DISTINCT DIA  FROM LTWHEEL  WHERE  SPAN>=? AND CAPACITY>=? AND AREA=? ORDER BY DIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SPAN);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", AREA);
@@ -277,7 +277,7 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double DATA = 0;
-            myAdapter = new OleDbDataAdapter("select   PLUMBER_BLOCK  FROM FG_COUPLLING  WHERE SHAFTDIA>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select   PLUMBER_BLOCK  FROM FG_COUPLLING  WHERE SHAFTDIA>=? ORDER BY SHAFTDIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -294,7 +294,7 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double DATA = 0;
-            myAdapter = new OleDbDataAdapter("select  LTCOUPLING  FROM FG_COUPLLING WHERE SHAFTDIA>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  LTCOUPLING  FROM FG_COUPLLING WHERE SHAFTDIA>=? ORDER BY SHAFTDIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -335,7 +335,7 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double DATA = 0, double1 =0,double2=0;
-            myAdapter = new OleDbDataAdapter("select  LTCOUPLING  FROM FG_COUPLLING WHERE SHAFTDIA>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  LTCOUPLING  FROM FG_COUPLLING WHERE SHAFTDIA>=? ORDER BY SHAFTDIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -349,7 +349,7 @@ namespace PRIDATIX
             // Separate ds1 and Dt1 fields keep the second lookup apart from the first.
             ds1 = new DataSet();
             Dt1 = new DataTable();
-            myAdapter = new OleDbDataAdapter("select  COUPLING_HG  FROM HG_COUPLLING WHERE SHAFTDIA>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  COUPLING_HG  FROM HG_COUPLLING WHERE SHAFTDIA>=? ORDER BY SHAFTDIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds1);
             Dt1 = ds1.Tables[0];
@@ -368,7 +368,7 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double DATA = 0;
-            myAdapter = new OleDbDataAdapter("select  SHAFT_RATE  FROM SHAFT_RATE WHERE SHAFT_DIA>=? ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  SHAFT_RATE  FROM SHAFT_RATE WHERE SHAFT_DIA>=? ORDER BY SHAFT_DIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -550,12 +550,12 @@ namespace PRIDATIX
             double DATA = 0;
             if (AUX_SWL == 0)
             {
-                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM SHAFT_WITHOUTAUX  WHERE  SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM SHAFT_WITHOUTAUX  WHERE  SWL>=? ORDER BY SHAFT_DIA ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
             }
             else
             {
-                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=? ORDER BY SHAFT_DIA ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", AUX_SWL);
             }
@@ -609,12 +609,12 @@ namespace PRIDATIX
             double DATA = 0;
             if (AUX_SWL == 0)
             {
-                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM CT_SHAFT_WITHOUTAUX  WHERE  SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM CT_SHAFT_WITHOUTAUX  WHERE  SWL>=? ORDER BY SHAFT_DIA ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
             }
             else
             {
-                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM CT_SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select  DISTINCT SHAFT_DIA  FROM CT_SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=? ORDER BY SHAFT_DIA ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", AUX_SWL);
             }
@@ -651,13 +651,13 @@ namespace PRIDATIX
             double SHAFT_LEN = 0;
             if (AUX_SWL == 0)
             {
-                myAdapter = new OleDbDataAdapter("select   SHAFT_LENGTH  FROM CT_SHAFT_WITHOUTAUX  WHERE  SWL>=? AND HT>= ?  ", myConnection);
+                myAdapter = new OleDbDataAdapter("select   SHAFT_LENGTH  FROM CT_SHAFT_WITHOUTAUX  WHERE  SWL>=? AND HT>= ? ORDER BY SWL,HT ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", HT);
             }
             else
             {
-                myAdapter = new OleDbDataAdapter("select   SHAFT_LENGTH  FROM CT_SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=?  AND HT>= ? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select   SHAFT_LENGTH  FROM CT_SHAFT_WITHAUX  WHERE  SWL>=? AND AUX_SWL>=?  AND HT>= ? ORDER BY SWL,AUX_SWL,HT ", myConnection);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", SWL);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", AUX_SWL);
                 myAdapter.SelectCommand.Parameters.AddWithValue("?", HT);

@@ -354,12 +354,12 @@ namespace PRIDATIX
                    // and CLASS must be given.
                    myAdapter = QUERY_ADAPTER
                ("select (ROTARYTYPE2+ GRAVITYTYPE3 ) AS PRICE,LEVERTYPE1 from LIMITSWITCH_ATEX " +
-                " where SWL>=?" + " AND INTSAFE=?" + " and CLASS= ?", SWL, AREA, CLASS);
+                " where SWL>=?" + " AND INTSAFE=?" + " and CLASS= ? ORDER BY SWL", SWL, AREA, CLASS);
             }
             else
             {
                 myAdapter = QUERY_ADAPTER
-              ("select LEVERTYPE1 from LIMITSWITCH_ATEX " + " where SWL>=?" + " AND INTSAFE=?" + "  and CLASS =? ", SWL, AREA, CLASS);
+              ("select LEVERTYPE1 from LIMITSWITCH_ATEX " + " where SWL>=?" + " AND INTSAFE=?" + "  and CLASS =? ORDER BY SWL", SWL, AREA, CLASS);
             }
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -378,18 +378,17 @@ namespace PRIDATIX
             Dt = new DataTable();
             if (ATEX == true)
             {
-                // val() converts CAPACITYTO, which is stored as text, to a number for the >= test.
-                // The ORDER BY sorts CAPACITYTO as stored, so the first row may not be the
-                // numerically smallest capacity that fits.
+                // val() converts CAPACITYTO, which is stored as text, to a number for the >= test
+                // and the ORDER BY, so the first row is the smallest capacity that fits.
                 myAdapter = QUERY_ADAPTER("select (ATEX_PRICE+ATEX_PRICE_EXTRA) AS P " +
            " from TPNSWITCH where CLASS=?" + " AND  val(CAPACITYTO)>=?" +
-             "  ORDER BY  CAPACITYTO ", CLASS, SWL);
+             "  ORDER BY  val(CAPACITYTO) ", CLASS, SWL);
             }
             else
             {
             myAdapter = QUERY_ADAPTER("select PRICE " +
           " from TPNSWITCH where CLASS=?" + " AND  val(CAPACITYTO)>=?" +
-            "  ORDER BY  CAPACITYTO ", CLASS, SWL);
+            "  ORDER BY  val(CAPACITYTO) ", CLASS, SWL);
             }
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];

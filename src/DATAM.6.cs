@@ -173,22 +173,22 @@ namespace PRIDATIX
             {
                 if (LT_SRING_BUFFER)
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFER_FLP from LT_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFER_FLP from LT_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
                 else
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from LT_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from LT_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
             }
             else
             {
                 if (LT_SRING_BUFFER)
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFER from LT_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFER from LT_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
                 else
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from LT_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from LT_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
             }
 
@@ -213,22 +213,22 @@ namespace PRIDATIX
             {
                 if (CRAB_SRING_BUFFER)
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFER_FLP from CRAB_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFER_FLP from CRAB_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
                 else
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from CRAB_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from CRAB_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
             }
             else
             {
                 if (CRAB_SRING_BUFFER)
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFER from CRAB_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFER from CRAB_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
                 else
                 {
-                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from CRAB_BUFFER WHERE SWL>= ? ", SWL);
+                    myAdapter = PARAM_ADAPTER("select BUFFERRUBBER from CRAB_BUFFER WHERE SWL>= ? ORDER BY SWL ", SWL);
                 }
             }
 

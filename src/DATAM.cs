@@ -438,7 +438,7 @@ namespace PRIDATIX
             {
                 // Only the ATEX query filters on SWL. The non-ATEX query takes the first row for
                 // the class whatever the load.
-                myAdapter = new OleDbDataAdapter("select (ATEX_HOOTER+ATEX_HOOTER_EXTRA) AS P from HOOTER WHERE CLASS=? AND SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select (ATEX_HOOTER+ATEX_HOOTER_EXTRA) AS P from HOOTER WHERE CLASS=? AND SWL>=? ORDER BY SWL ", myConnection);
                 AddQueryParameter(AREA);
                 AddQueryParameter(SWL);
             }
@@ -509,9 +509,8 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double PRICE = 0;
-            // This is a strict > with no ORDER BY, so which row comes first depends on how the
-            // database returns them. It is not necessarily the nearest SWL band.
-            myAdapter = new OleDbDataAdapter("select  VALUE from FISH_PLATE WHERE  SWL>?  ", myConnection);
+            // This is a strict >, so a SWL equal to a band takes the next band up.
+            myAdapter = new OleDbDataAdapter("select  VALUE from FISH_PLATE WHERE  SWL>?  ORDER BY SWL ", myConnection);
             AddQueryParameter(SWL);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];

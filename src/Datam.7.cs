@@ -450,7 +450,7 @@ namespace PRIDATIX
             double PV = 0;
             ds = new DataSet();
             Dt = new DataTable();
-            myAdapter = new OleDbDataAdapter("select  (PULLEY+BUSH+M_C1+BUSH2+M_C2+AXLE+M_C3+SPACER+PLATE+M_C4+PINION+M_C5+TEETH)AS TT,\tCHAINRATE  from CT_HAND_CHAIN where swl>=" + SWL + " AND TYPE>=?  ORDER BY swl ", myConnection);
+            myAdapter = new OleDbDataAdapter("select  (PULLEY+BUSH+M_C1+BUSH2+M_C2+AXLE+M_C3+SPACER+PLATE+M_C4+PINION+M_C5+TEETH)AS TT,\tCHAINRATE  from CT_HAND_CHAIN where swl>=" + SWL + " AND TYPE=?  ORDER BY swl ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("@TYPE", AREA ?? "");
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
