@@ -91,7 +91,7 @@ namespace PRIDATIX
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
 
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -141,7 +141,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -202,7 +202,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -249,7 +249,7 @@ namespace PRIDATIX
 
                 for (int i = 0; i < Dt.Rows.Count; i++)
                 {
-                    if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
+                    if (!Dt.Rows[i][0].Equals(System.DBNull.Value))
                         DIA = Math.Round(Convert.ToDouble(Dt.Rows[i][0]), 0);
 
                     //getting common constents
@@ -354,12 +354,12 @@ namespace PRIDATIX
                    // and CLASS must be given.
                    myAdapter = QUERY_ADAPTER
                ("select (ROTARYTYPE2+ GRAVITYTYPE3 ) AS PRICE,LEVERTYPE1 from LIMITSWITCH_ATEX " +
-                " where SWL>=?" + " AND INTSAFE=?" + " and CLASS= ?", SWL, AREA, CLASS);
+                " where SWL>=?" + " AND INTSAFE=?" + " and CLASS= ? ORDER BY SWL", SWL, AREA, CLASS);
             }
             else
             {
                 myAdapter = QUERY_ADAPTER
-              ("select LEVERTYPE1 from LIMITSWITCH_ATEX " + " where SWL>=?" + " AND INTSAFE=?" + "  and CLASS =? ", SWL, AREA, CLASS);
+              ("select LEVERTYPE1 from LIMITSWITCH_ATEX " + " where SWL>=?" + " AND INTSAFE=?" + "  and CLASS =? ORDER BY SWL", SWL, AREA, CLASS);
             }
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -378,18 +378,17 @@ namespace PRIDATIX
             Dt = new DataTable();
             if (ATEX == true)
             {
-                // val() converts CAPACITYTO, which is stored as text, to a number for the >= test.
-                // The ORDER BY sorts CAPACITYTO as stored, so the first row may not be the
-                // numerically smallest capacity that fits.
+                // val() converts CAPACITYTO, which is stored as text, to a number for the >= test
+                // and the ORDER BY, so the first row is the smallest capacity that fits.
                 myAdapter = QUERY_ADAPTER("select (ATEX_PRICE+ATEX_PRICE_EXTRA) AS P " +
            " from TPNSWITCH where CLASS=?" + " AND  val(CAPACITYTO)>=?" +
-             "  ORDER BY  CAPACITYTO ", CLASS, SWL);
+             "  ORDER BY  val(CAPACITYTO) ", CLASS, SWL);
             }
             else
             {
             myAdapter = QUERY_ADAPTER("select PRICE " +
           " from TPNSWITCH where CLASS=?" + " AND  val(CAPACITYTO)>=?" +
-            "  ORDER BY  CAPACITYTO ", CLASS, SWL);
+            "  ORDER BY  val(CAPACITYTO) ", CLASS, SWL);
             }
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -721,7 +720,7 @@ namespace PRIDATIX
             Dt = new DataTable();
             // The brake source is picked in priority order: EHT, then INBUILT, then DCEM, then
             // BCH. EHT picks by class and takes the smallest DIA. BRKDIA is used only by the DCEM
-            // lookup.
+            // lookup. With none of them set, the price is 0.
             if (EHT == true)
             {
                 if (ATEX == true)
@@ -759,6 +758,10 @@ namespace PRIDATIX
                             // For BCH, the first row of the whole table is priced, with no filter
                             // or ordering.
                             myAdapter = new System.Data.OleDb.OleDbDataAdapter("select COST,DIA from BCH_BRAKE ", myConnection);
+                        }
+                        else
+                        {
+                            return P;
                         }
                     }
 

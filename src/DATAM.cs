@@ -339,15 +339,14 @@ namespace PRIDATIX
             Dt = ds.Tables[0];
             if (!Dt.Equals(DBNull.Value) && Dt.Rows.Count != 0)
             {
-                // Any TYPE except exactly "MAIN", including null, reads the second column. The
-                // null check that guards the second-column read looks at the first column.
+                // Any TYPE except exactly "MAIN", including null, reads the second column.
                 if (TYPE == "MAIN")
                 {
                     if (!Dt.Rows[0][0].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][0]), 0);
                 }
                 else
                 {
-                    if (!Dt.Rows[0][0].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
+                    if (!Dt.Rows[0][1].Equals(DBNull.Value)) FLPPRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
                 }
             }
             return FLPPRICE;
@@ -390,7 +389,7 @@ namespace PRIDATIX
                 }
                 else
                 {
-                    if (!Dt.Rows[0][0].Equals(DBNull.Value)) PRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
+                    if (!Dt.Rows[0][1].Equals(DBNull.Value)) PRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][1]), 0);
                 }
             }
             return PRICE;
@@ -439,7 +438,7 @@ namespace PRIDATIX
             {
                 // Only the ATEX query filters on SWL. The non-ATEX query takes the first row for
                 // the class whatever the load.
-                myAdapter = new OleDbDataAdapter("select (ATEX_HOOTER+ATEX_HOOTER_EXTRA) AS P from HOOTER WHERE CLASS=? AND SWL>=? ", myConnection);
+                myAdapter = new OleDbDataAdapter("select (ATEX_HOOTER+ATEX_HOOTER_EXTRA) AS P from HOOTER WHERE CLASS=? AND SWL>=? ORDER BY SWL ", myConnection);
                 AddQueryParameter(AREA);
                 AddQueryParameter(SWL);
             }
@@ -510,9 +509,8 @@ namespace PRIDATIX
             ds = new DataSet();
             Dt = new DataTable();
             double PRICE = 0;
-            // This is a strict > with no ORDER BY, so which row comes first depends on how the
-            // database returns them. It is not necessarily the nearest SWL band.
-            myAdapter = new OleDbDataAdapter("select  VALUE from FISH_PLATE WHERE  SWL>?  ", myConnection);
+            // This is a strict >, so a SWL equal to a band takes the next band up.
+            myAdapter = new OleDbDataAdapter("select  VALUE from FISH_PLATE WHERE  SWL>?  ORDER BY SWL ", myConnection);
             AddQueryParameter(SWL);
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -623,8 +621,9 @@ namespace PRIDATIX
                     }
 
                 }
-                else if (UBTYPE == "HPSV")
+                else
                 {
+                    // UBLIGHT lists only MV and SV: any other lamp type is priced as SV.
                     if (VOLT == "250 W")
                     {
                         myAdapter = new OleDbDataAdapter("select PRICE250 from UBLIGHT WHERE CLASS=? AND TYPE='SV' ", myConnection);
