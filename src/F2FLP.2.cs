@@ -96,11 +96,13 @@ namespace PRIDATIX
 				{
 					MessageBox.Show("Data not Avialable For Span >30");
 					TXTSPAN.Focus();
+					return;
 				}
 				if(Convert.ToDouble(CMBMAINHT.Text)>30)
 				{
 					MessageBox.Show("Data not Avialable For Ht >30");
 					CMBMAINHT.Focus();
+					return;
 				}
 				strOther[57]=CMB_D_W.Text;
 				AUX=OPTAUX.Checked;

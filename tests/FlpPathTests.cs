@@ -115,6 +115,18 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void SpecificationStopsAtASpanOrLiftAbove30()
+        {
+            F2FLP spec = Specify("3", "0", "12", "35", "M5", "FLP (II A/IIB)", "1");
+            Assert.Equal(new[] { "Data not Avialable For Span >30" }, Ui.Click(spec, "button1"));
+            Ui.Set(spec, "TXTSPAN", "18");
+            Ui.Set(spec, "CMBMAINFALLS", "2");
+            Ui.Set(spec, "CMBMAINHT", "55");
+            Assert.Equal(new[] { "Data not Avialable For Ht >30" }, Ui.Click(spec, "button1"));
+            Assert.Null(Ui.Opened<F5FLP>());
+        }
+
+        [Fact]
         public void TotalCostAfterNextPricesTheSame()
         {
             F5FLP costing = Cost(Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1"));
