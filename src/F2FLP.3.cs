@@ -412,10 +412,13 @@ namespace PRIDATIX
         /// Falls follow the main capacity. 15 offers 4 and 8 with 8 as the default, 17 or more
         /// offers only 8, and every other value offers only 4. For example, 16 gives "4" and 20
         /// gives "8". Setting CMBMAINFALLS.Text raises its TextChanged, so DutyClass runs here
-        /// before the aux list is loaded.
+        /// before the aux list is loaded. A blank or half-typed capacity, such as "" or ".",
+        /// changes nothing until it reads as a number.
         /// </summary>
         private void CMBMAINSWL_TextChanged(object sender, EventArgs e)
         {
+            if (!double.TryParse(CMBMAINSWL.Text, out _))
+                return;
             CMBMAINFALLS.Items.Clear();
             if (Convert.ToDouble(CMBMAINSWL.Text) == 15)
             {

@@ -127,6 +127,17 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void CapacityIsReadOnceItIsANumber()
+        {
+            F2FLP spec = new F2FLP();
+            spec.Show();
+            Ui.Set(spec, "CMBMAINSWL", "");
+            Ui.Set(spec, "CMBMAINSWL", ".");
+            Ui.Set(spec, "CMBMAINSWL", "15");
+            Assert.Equal("8", Ui.Get<ComboBox>(spec, "CMBMAINFALLS").Text);
+        }
+
+        [Fact]
         public void TotalCostAfterNextPricesTheSame()
         {
             F5FLP costing = Cost(Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1"));
