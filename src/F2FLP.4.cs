@@ -50,10 +50,10 @@ namespace PRIDATIX
 
             Dt = new DataTable();
             ds = new DataSet();
-            // With lcap at 12, ihcap is also 12, so the upper bound is made inclusive and capacity
-            // 12 can match. In every other case the band is half-open: lcap is included and ihcap
-            // is not.
-            if (lcap == 12)
+            // With lcap at 12, or from an entry of 12 upward where ihcap equals lcap, the upper
+            // bound is made inclusive so capacity lcap can match. In every other case the band is
+            // half-open: lcap is included and ihcap is not.
+            if (lcap == 12 || ihcap == lcap)
             {
                 myAdapter = new System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=? AND   CAPACITY<=?  and nof=? and CLASS_DUTY=?  ORDER BY CAPACITY,DIA ", myConnection);
             }
@@ -79,9 +79,9 @@ namespace PRIDATIX
 
             // Clearing first makes each call replace the list rather than append to it.
             CMBAUXWIREROPEDIA.Items.Clear();
-            // For duty class M8 the rows are read by index without a count check. An M8 band needs
-            // at least one matching row, and two outside the cases below.
-            if (CMB_CLASS.Text == "M8")
+            // For duty class M8 the rows are read by index, so only a band of two or more rows is
+            // taken here; a smaller one is listed as it is below.
+            if (CMB_CLASS.Text == "M8" && Dt.Rows.Count > 1)
             {
                 // ORDER BY CAPACITY, DIA puts the thinnest rope at the lowest capacity of the band
                 // in row 0. M8 with 4 falls from 7.5, or with 2 falls from 10, offers only that
@@ -118,7 +118,7 @@ namespace PRIDATIX
             // same band conditions.
             Dt1 = new DataTable();
             ds1 = new DataSet();
-            if (lcap == 12)
+            if (lcap == 12 || ihcap == lcap)
             {
 
                 // The inclusive or exclusive upper bound on ihcap follows the same rule as the

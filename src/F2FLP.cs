@@ -281,9 +281,9 @@ namespace PRIDATIX
 			// the default table appends rows to it.
 			Dt= new DataTable();                  
 			ds=new DataSet();
-			// Only when s is 17 is the upper bound inclusive, so rows with CAPACITY equal to s1
-			// are returned too. For every other size the band is s <= CAPACITY < s1.
-			if(s==17)
+			// When s is 17, or from 30 upward where s1 equals s, the upper bound is inclusive, so
+			// rows with CAPACITY equal to s1 are returned too. Otherwise the band is s <= CAPACITY < s1.
+			if(s==17 || s1==s)
 			myAdapter= new System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<=" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);
 			else
 			myAdapter = new	System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);  
@@ -296,9 +296,9 @@ namespace PRIDATIX
 			Dt= (DataTable)ds.Tables[0];
 			CMBMAINWIREROPEDIA.Items.Clear();
 			// For duty class M8 only the first one or two diameters are offered. There is one with
-			// 4 falls from 7.5 or with 2 falls from 10, and two otherwise. These rows are indexed
-			// directly, so the query must return that many.
-			if(CMB_CLASS.Text=="M8")
+			// 4 falls from 7.5 or with 2 falls from 10, and two otherwise. With fewer than two
+			// rows the list below offers what there is.
+			if(CMB_CLASS.Text=="M8" && Dt.Rows.Count>1)
 			{
 				if(Convert.ToDouble(CMBMAINFALLS.Text)==4 &&  Convert.ToDouble(CMBMAINSWL.Text)>=7.5)
 				{
@@ -330,7 +330,7 @@ namespace PRIDATIX
 			ds1=new DataSet();
 			// This uses the same filters as the list query, so the preselected value is the
 			// largest diameter in that list.
-			if(s==17)
+			if(s==17 || s1==s)
 				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<=" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);
 			else
 				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);

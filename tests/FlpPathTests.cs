@@ -138,6 +138,25 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void RopeListsCoverEveryBandOfTheDutyClass()
+        {
+            F2FLP spec = new F2FLP();
+            spec.Show();
+            ComboBox main = Ui.Get<ComboBox>(spec, "CMBMAINWIREROPEDIA");
+            ComboBox aux = Ui.Get<ComboBox>(spec, "CMBAUXWIREROPEDIA");
+            Ui.Set(spec, "CMB_CLASS", "M8");
+            Ui.Set(spec, "CMBMAINSWL", "30");
+            Assert.Empty(main.Items);
+            Ui.Set(spec, "CMBMAINSWL", "20");
+            Ui.Check(spec, "OPTAUX", true);
+            Ui.Set(spec, "CMBAUXHT", "12");
+            Ui.Set(spec, "AUX_SWL", "15");
+            Assert.Equal(new object[] { "22" }, aux.Items.Cast<object>());
+            Ui.Set(spec, "CMBAUXHT", "35");
+            Assert.Empty(aux.Items);
+        }
+
+        [Fact]
         public void TotalCostAfterNextPricesTheSame()
         {
             F5FLP costing = Cost(Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1"));
