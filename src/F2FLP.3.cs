@@ -642,9 +642,8 @@ namespace PRIDATIX
             else { this.radioButton11.Checked =true; }
 
 
-            // Only OPTEXPORT is tested here. An order with only OPTEXPORTKOC ticked goes to the
-            // else branch.
-            if (OPTEXPORT.Checked && OPT_WITH_ATEX.Checked && Convert.ToDouble(CMB_ZONE.Text) == 1)
+            // Both export types count here, as in the zone handler.
+            if ((OPTEXPORT.Checked || OPTEXPORTKOC.Checked) && OPT_WITH_ATEX.Checked && Convert.ToDouble(CMB_ZONE.Text) == 1)
             {
                 OPT_MAIN_INTERNAL.Enabled = true; 
                 radioButton3.Enabled = true;

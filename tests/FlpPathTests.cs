@@ -157,6 +157,17 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void AtexOnAKocOrderInZone1KeepsTheTemperatureBrakes()
+        {
+            F2FLP spec = Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1");
+            Ui.Run(() => Ui.Check(spec, "OPTEXPORTKOC", true));
+            Ui.Run(() => Ui.Check(spec, "OPT_WITH_ATEX", false));
+            Ui.Run(() => Ui.Check(spec, "OPT_WITH_ATEX", true));
+            foreach (string brake in new[] { "OPT_MAIN_TEMP", "OPT_CT_TEMP", "OPT_LT_TEMP" })
+                Assert.True(Ui.Get<CheckBox>(spec, brake).Checked, brake);
+        }
+
+        [Fact]
         public void TotalCostAfterNextPricesTheSame()
         {
             F5FLP costing = Cost(Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1"));
