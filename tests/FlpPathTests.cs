@@ -115,6 +115,59 @@ namespace PRIDATIX.Tests
         }
 
         [Fact]
+        public void SpecificationStopsAtASpanOrLiftAbove30()
+        {
+            F2FLP spec = Specify("3", "0", "12", "35", "M5", "FLP (II A/IIB)", "1");
+            Assert.Equal(new[] { "Data not Avialable For Span >30" }, Ui.Click(spec, "button1"));
+            Ui.Set(spec, "TXTSPAN", "18");
+            Ui.Set(spec, "CMBMAINFALLS", "2");
+            Ui.Set(spec, "CMBMAINHT", "55");
+            Assert.Equal(new[] { "Data not Avialable For Ht >30" }, Ui.Click(spec, "button1"));
+            Assert.Null(Ui.Opened<F5FLP>());
+        }
+
+        [Fact]
+        public void CapacityIsReadOnceItIsANumber()
+        {
+            F2FLP spec = new F2FLP();
+            spec.Show();
+            Ui.Set(spec, "CMBMAINSWL", "");
+            Ui.Set(spec, "CMBMAINSWL", ".");
+            Ui.Set(spec, "CMBMAINSWL", "15");
+            Assert.Equal("8", Ui.Get<ComboBox>(spec, "CMBMAINFALLS").Text);
+        }
+
+        [Fact]
+        public void RopeListsCoverEveryBandOfTheDutyClass()
+        {
+            F2FLP spec = new F2FLP();
+            spec.Show();
+            ComboBox main = Ui.Get<ComboBox>(spec, "CMBMAINWIREROPEDIA");
+            ComboBox aux = Ui.Get<ComboBox>(spec, "CMBAUXWIREROPEDIA");
+            Ui.Set(spec, "CMB_CLASS", "M8");
+            Ui.Set(spec, "CMBMAINSWL", "30");
+            Assert.Empty(main.Items);
+            Ui.Set(spec, "CMBMAINSWL", "20");
+            Ui.Check(spec, "OPTAUX", true);
+            Ui.Set(spec, "CMBAUXHT", "12");
+            Ui.Set(spec, "AUX_SWL", "15");
+            Assert.Equal(new object[] { "22" }, aux.Items.Cast<object>());
+            Ui.Set(spec, "CMBAUXHT", "35");
+            Assert.Empty(aux.Items);
+        }
+
+        [Fact]
+        public void AtexOnAKocOrderInZone1KeepsTheTemperatureBrakes()
+        {
+            F2FLP spec = Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1");
+            Ui.Run(() => Ui.Check(spec, "OPTEXPORTKOC", true));
+            Ui.Run(() => Ui.Check(spec, "OPT_WITH_ATEX", false));
+            Ui.Run(() => Ui.Check(spec, "OPT_WITH_ATEX", true));
+            foreach (string brake in new[] { "OPT_MAIN_TEMP", "OPT_CT_TEMP", "OPT_LT_TEMP" })
+                Assert.True(Ui.Get<CheckBox>(spec, brake).Checked, brake);
+        }
+
+        [Fact]
         public void TotalCostAfterNextPricesTheSame()
         {
             F5FLP costing = Cost(Specify("10", "3", "12", "18", "M5", "FLP (II A/IIB)", "1"));
