@@ -66,8 +66,6 @@ namespace PRIDATIX
 
             string RFile = "";
 
-            int i = 0; string m1_2="";string m1_1="";string m1="";string m21="";string m22="";string m23="";
-
 
             // A connection just created is closed, so it is always opened here. Every insert in
             // the loop reuses it.
@@ -76,15 +74,6 @@ namespace PRIDATIX
                 myConnection.Open();
             }
 
-            RFile = "";
-            i = 0;
-            m1_2 = "";
-            m1_1 = "";
-            m1 = "";
-            m21 = "";
-            m22 = "";
-            m23 = "";
-          
 
 
 
@@ -96,11 +85,9 @@ namespace PRIDATIX
             // Reads every .txt report in this folder and inserts one row per file.
             DirectoryInfo d = new DirectoryInfo(@"D:\20T_SHAFT");
             FileInfo[] Files = d.GetFiles("*.txt");
-            int n = Files.Length;
-            int k = 0;
             foreach (FileInfo file in Files)
             {
-                RFile = file.Name.ToString();
+                RFile = file.Name;
                 if (RFile != "")
                 {
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\20T_SHAFT\" + RFile);
@@ -115,7 +102,6 @@ namespace PRIDATIX
                     sr.Close();
 
 
-                    string Crd = ""; string Crh = "";
 
                     // Fixed columns in report line 8. Substring(21, 4) takes characters 21 to 24,
                     // so a line shorter than 25 characters throws.
@@ -174,28 +160,16 @@ namespace PRIDATIX
 
             string RFile="";
 
-            int i = 0;
-
-            string HookType = "";
             string M1_2="";
             string M1_1="";
             string M23="";
             string M24="";
-            string M3="", jibcrane="";
+            string jibcrane="";
 
             if (myConnection.State == ConnectionState.Closed)
             {
                 myConnection.Open();
             }
-            RFile = "";
-            i = 0;
-            HookType = "";
-            M1_2 = "";
-            M1_1 = "";
-            M23 = "";
-            M24 = "";
-            M3 = "";
-            jibcrane = "";
 
             try
             {
@@ -203,11 +177,9 @@ namespace PRIDATIX
             // single separator.
             DirectoryInfo d = new DirectoryInfo(@"D:\\TXT25FLP");
             FileInfo[] Files = d.GetFiles("*.txt");
-            int n = Files.Length;
-            int k = 0;
             foreach (FileInfo file in Files)
             {
-                RFile = file.Name.ToString();
+                RFile = file.Name;
                 if (RFile != "")
                 {
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\TXT25FLP\" + RFile);
@@ -221,15 +193,13 @@ namespace PRIDATIX
                         if (lineread != null) MyArr.Add(lineread);
                     }
                     sr.Close();
-                    string Crd = ""; string Crh = "";
 
                     string m11 = MyArr[8].ToString().Substring(0, 5).Trim();        //crane id
                     string m12 = MyArr[8].ToString().Substring(20, 4).Trim();       // capacity
                     string m13 = MyArr[8].ToString().Substring(6, 5).Trim();        //accessory location h- hoist
                     string m21 = MyArr[8].ToString().Substring(11, 8).Trim();       //type of drive
                     string m25 = MyArr[8].ToString().Substring(24, 4).Trim();       //hook type
-                    string Crlocation = "";
-                    string HOOKTYPE = ""; string jbholst = ""; string jbwt = "";
+                    string jbholst = ""; string jbwt = "";
 
                    
 
@@ -312,8 +282,6 @@ namespace PRIDATIX
 
             string RFile = "";
 
-            int i = 0;
-
             string m1 = "";
 
             string m1_1 = "";
@@ -328,13 +296,6 @@ namespace PRIDATIX
                 myConnection.Open();
             }
 
-            RFile = "";
-            i = 0;
-            m1 = "";
-            m1_1 = "";
-            m1_2 = "";
-            m3 = "";
-            m11 = "";
 
 
 
@@ -342,11 +303,9 @@ namespace PRIDATIX
             {
             DirectoryInfo d = new DirectoryInfo(@"D:\TEMP");
             FileInfo[] Files = d.GetFiles("*.txt");
-            int n = Files.Length;
-            int k = 0;
             foreach (FileInfo file in Files)
             {
-                RFile = file.Name.ToString();
+                RFile = file.Name;
                 if (RFile != "")
                 {
                     System.IO.StreamReader sr = new System.IO.StreamReader(@"D:\TEMP\" + RFile);
@@ -362,7 +321,6 @@ namespace PRIDATIX
                     sr.Close();
 
 
-                    string Crd = ""; string Crh = "";
                     // The value starts 5 characters after the first "T" on line 12. The second
                     // value, on line 18, starts 15 after it.
                     m1 = MyArr[12].ToString().Substring(MyArr[12].ToString().IndexOf("T")+5 , 5).Trim();
