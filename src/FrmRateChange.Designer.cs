@@ -135,7 +135,7 @@ namespace PRIDATIX
             this.CMDBAR.TabIndex = 686;
             this.CMDBAR.Text = "SAVE";
             this.CMDBAR.UseVisualStyleBackColor = true;
-            this.CMDBAR.Click += new System.EventHandler(this.button4_Click);
+            this.CMDBAR.Click += new System.EventHandler(this.CMDBAR_Click);
             // 
             // tabPage4
             // 
@@ -176,7 +176,7 @@ namespace PRIDATIX
             this.CMDPB.TabIndex = 687;
             this.CMDPB.Text = "SAVE";
             this.CMDPB.UseVisualStyleBackColor = true;
-            this.CMDPB.Click += new System.EventHandler(this.button1_Click);
+            this.CMDPB.Click += new System.EventHandler(this.CMDPB_Click);
             // 
             // tabPage5
             // 
@@ -294,7 +294,7 @@ namespace PRIDATIX
             this.Controls.Add(this.tabControl1);
             this.Name = "FrmRateChange";
             this.Text = "Rate Change";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmRateChange_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabControl2.ResumeLayout(false);

@@ -37,7 +37,7 @@ namespace PRIDATIX
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmRateChange_Load(object sender, EventArgs e)
         {
            
             int a, b,c,d,f,g,h,i;
@@ -128,7 +128,7 @@ namespace PRIDATIX
         /// Writes each bar rate to three cost tables, matched by diameter. A diameter with no
         /// matching rows updates nothing and raises no error.
         /// </summary>
-        private void button4_Click(object sender, EventArgs e)
+        private void CMDBAR_Click(object sender, EventArgs e)
         {
             int i;
             // The connection stays open after the first save and is reused by later saves.
@@ -160,7 +160,7 @@ namespace PRIDATIX
         /// Every grid row overwrites every positive W_PH_RATE, so the last row wins. Example: rows
         /// 40 and 45 leave all positive rates at 45.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void CMDPB_Click(object sender, EventArgs e)
         {
             int i;
             if (myConnection.State == ConnectionState.Closed)
