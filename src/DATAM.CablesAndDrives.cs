@@ -712,7 +712,7 @@ namespace PRIDATIX
                SHAFTDIA = LT_SHAFT_DIA(SWL, AUX_SWL);
                // Math.Round rounds halves to even. SPAN 20 gives 6.67, which becomes 7, plus 3 is
                // 10. SPAN 7.5 gives 2.5, which becomes 2, plus 3 is 5.
-               NOS = Convert.ToDouble(Math.Round(SPAN/3, 0))+3;
+               NOS = Math.Round(SPAN/3, 0)+3;
                if (DOUBLE_BR == true)
                {
                    NOS = NOS + 1;

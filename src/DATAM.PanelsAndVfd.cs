@@ -61,7 +61,7 @@ namespace PRIDATIX
                         }
                         else if (PANELTYPE == "MICRO")
                         {
-                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + ((double)(MAINKW / 10)) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
+                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + (MAINKW / 10) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
                         }
                         else if (PANELTYPE == "CT")
                         {
@@ -91,7 +91,7 @@ namespace PRIDATIX
                         }
                         else if (PANELTYPE == "MICRO")
                         {
-                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + ((double)(MAINKW / 10)) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
+                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + (MAINKW / 10) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
                         }
                         else if (PANELTYPE == "CT")
                         {
@@ -124,7 +124,7 @@ namespace PRIDATIX
                         }
                         else if (PANELTYPE == "MICRO")
                         {
-                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + ((double)(MAINKW / 10)) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
+                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + (MAINKW / 10) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
                         }
                         else if (PANELTYPE == "CT")
                         {
@@ -148,7 +148,7 @@ namespace PRIDATIX
                         }
                         else if (PANELTYPE == "MICRO")
                         {
-                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + ((double)(MAINKW / 10)) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
+                            myAdapter = new OleDbDataAdapter("select MMICRO  from MAIN_MICRO_WITHOUTFUSE where MICROKW>=" + (MAINKW / 10) + " AND CLASS='SAFE' ORDER BY MICROKW ", myConnection);
                         }
                         else if (PANELTYPE == "CT")
                         {
