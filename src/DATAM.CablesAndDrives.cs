@@ -334,7 +334,7 @@ namespace PRIDATIX
         {
             ds = new DataSet();
             Dt = new DataTable();
-            double DATA = 0, double1 =0,double2=0;
+            double DATA = 0, FG_PRICE =0,HG_PRICE=0;
             myAdapter = new OleDbDataAdapter("select  LTCOUPLING  FROM FG_COUPLLING WHERE SHAFTDIA>=? ORDER BY SHAFTDIA ", myConnection);
             myAdapter.SelectCommand.Parameters.AddWithValue("?", SHAFT_DIA);
             myAdapter.Fill(ds);
@@ -342,7 +342,7 @@ namespace PRIDATIX
             if (!Dt.Equals(DBNull.Value) && Dt.Rows.Count > 0)
             {
                 if (!Dt.Rows[0][0].Equals(DBNull.Value))
-                    double1 = Convert.ToDouble(Dt.Rows[0][0]);
+                    FG_PRICE = Convert.ToDouble(Dt.Rows[0][0]);
             }
             
            
@@ -356,10 +356,10 @@ namespace PRIDATIX
             if (!Dt1.Equals(DBNull.Value) && Dt1.Rows.Count > 0)
             {
                 if (!Dt1.Rows[0][0].Equals(DBNull.Value))
-                    double2 = Convert.ToDouble(Dt1.Rows[0][0])*COUP_NOS;
+                    HG_PRICE = Convert.ToDouble(Dt1.Rows[0][0])*COUP_NOS;
               
             }
-            DATA = double1 + double2;
+            DATA = FG_PRICE + HG_PRICE;
             return DATA;
         }
 

@@ -111,14 +111,14 @@ namespace PRIDATIX
             // here.
             double PIPE_RATE = DRUM_PIPE_RATE(DRUM_DIA(D_CLASS, NOF, SWL, WIRE_ROPE_DIA, HT_0F_LIFT, CREEP,SPEED));
 
-            string TAB = "";
+            string DRUM_CLASS = "";
             if (D_CLASS == "M8")
             {
-                TAB = "B";
+                DRUM_CLASS = "B";
             }
             else
             {
-                TAB = "A";
+                DRUM_CLASS = "A";
             }
             // A 7.5 capacity with a 14 rope and SPEED of 12 or more is priced from ROPEDRUM_7_5.
             // That table ignores D_CLASS, NOF and the pipe rate. Any other combination uses the
@@ -132,10 +132,10 @@ namespace PRIDATIX
             else
             { 
             // The arguments bind in this order: PIPE_RATE, then the five STEEL_RATE() values for
-            // plates 4, 5, 6, 11 and 12, then TAB, NOF, SWL, WIRE_ROPE_DIA and HT_0F_LIFT.
+            // plates 4, 5, 6, 11 and 12, then DRUM_CLASS, NOF, SWL, WIRE_ROPE_DIA and HT_0F_LIFT.
             // Inserting a "?" anywhere shifts every later binding. Plate weights carry a 1.1
             // factor, and the whole plate-6 group is doubled.
-            myAdapter = PARAM_ADAPTER("SELECT ((( ( D_PIPE_WT_CONST*D_LENGTH)/1000) * ? )+  D_MACHINING+ D_CLAMPRING+ D_FLAGE+( ( ( D_PIPE_WT_CONST*D_LENGTH)/1000) * D_HT_TREAT)+  ((D_PLATE2_WT * 1.1 * D_PLATE2_RATE) + (D_PLATE2_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE4_WT * 1.1  * ?) + (D_PLATE4_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE5_WT * 1.1 *  ? ) + (D_PLATE5_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE6_WT * 1.1 * ?) + (D_PLATE6_WT * 1.1 * D_HT_TREAT))*2 +( D_PLATE10_WT * 1.1 * D_PLATE10_RATE)+( D_PLATE11_WT * 1.1  * ? )+ ( D_PLATE12_WT * 1.1 * ? )+ BEARING +PEDSTAL + G_TEETH_C + OTHER ) AS TOT_D_COST FROM ROPEDRUMWITHCREEP  where CLASS=? and NOF=? and CAPACITY>=? and WIRE_ROPE_DIA=?  and HT>=?  ORDER BY CAPACITY,HT ", PIPE_RATE, STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), TAB, NOF, SWL, WIRE_ROPE_DIA, HT_0F_LIFT);
+            myAdapter = PARAM_ADAPTER("SELECT ((( ( D_PIPE_WT_CONST*D_LENGTH)/1000) * ? )+  D_MACHINING+ D_CLAMPRING+ D_FLAGE+( ( ( D_PIPE_WT_CONST*D_LENGTH)/1000) * D_HT_TREAT)+  ((D_PLATE2_WT * 1.1 * D_PLATE2_RATE) + (D_PLATE2_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE4_WT * 1.1  * ?) + (D_PLATE4_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE5_WT * 1.1 *  ? ) + (D_PLATE5_WT * 1.1 * D_HT_TREAT)) + ((D_PLATE6_WT * 1.1 * ?) + (D_PLATE6_WT * 1.1 * D_HT_TREAT))*2 +( D_PLATE10_WT * 1.1 * D_PLATE10_RATE)+( D_PLATE11_WT * 1.1  * ? )+ ( D_PLATE12_WT * 1.1 * ? )+ BEARING +PEDSTAL + G_TEETH_C + OTHER ) AS TOT_D_COST FROM ROPEDRUMWITHCREEP  where CLASS=? and NOF=? and CAPACITY>=? and WIRE_ROPE_DIA=?  and HT>=?  ORDER BY CAPACITY,HT ", PIPE_RATE, STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), STEEL_RATE(), DRUM_CLASS, NOF, SWL, WIRE_ROPE_DIA, HT_0F_LIFT);
             }
             myAdapter.Fill(ds);
             Dt = ds.Tables[0];
@@ -252,17 +252,17 @@ namespace PRIDATIX
            
             DataSet ds_Drum = new DataSet();
             DataTable dt_Drum = new DataTable();
-            double DUM = 0;
+            double DRUMDIA = 0;
             
-            string TAB = "";
+            string DRUM_CLASS = "";
             // Class M8 maps to table column set "B", and every other class maps to "A".
             if (D_CLASS == "M8")
             {
-                TAB = "B";
+                DRUM_CLASS = "B";
             }
             else
             {
-                TAB = "A";
+                DRUM_CLASS = "A";
             }
             // This branch must stay identical to the one in DRUM_COST, or the diameter and the
             // priced drum will come from different rows.
@@ -274,7 +274,7 @@ namespace PRIDATIX
             {
                 // Ordered by capacity then height, the first row is the smallest drum that covers
                 // both SWL and HT_0F_LIFT.
-                myAdapter = PARAM_ADAPTER("SELECT DIA FROM ROPEDRUMWITHCREEP  where CLASS=? and NOF=? and CAPACITY>=? and WIRE_ROPE_DIA=?  and HT>=? order by  CAPACITY ,HT ", TAB, NOF, SWL, WIRE_ROPE_DIA, HT_0F_LIFT);
+                myAdapter = PARAM_ADAPTER("SELECT DIA FROM ROPEDRUMWITHCREEP  where CLASS=? and NOF=? and CAPACITY>=? and WIRE_ROPE_DIA=?  and HT>=? order by  CAPACITY ,HT ", DRUM_CLASS, NOF, SWL, WIRE_ROPE_DIA, HT_0F_LIFT);
             }
             myAdapter.Fill(ds_Drum);
             dt_Drum = ds_Drum.Tables[0];
@@ -285,12 +285,12 @@ namespace PRIDATIX
                     if (!(dt_Drum.Rows[0][0].Equals(DBNull.Value)))
 
 
-                        DUM = Math.Round(Convert.ToDouble(dt_Drum.Rows[0][0]),0);
+                        DRUMDIA = Math.Round(Convert.ToDouble(dt_Drum.Rows[0][0]),0);
                     
 
                 }
             }
-            return DUM;
+            return DRUMDIA;
 
         }
         #endregion
@@ -404,7 +404,7 @@ namespace PRIDATIX
         {
             ds = new DataSet();
             Dt = new DataTable();
-            double POWER = 0;
+            double PRICE = 0;
 
             // Picks the price of the smallest brake whose torque is at least Torque. Returns 0 if
             // the requested torque exceeds every row.
@@ -417,11 +417,11 @@ namespace PRIDATIX
                 if (Dt.Rows.Count > 0)
                 {
                     if (!(Dt.Rows[0][0].Equals(DBNull.Value)))
-                        POWER = Math.Round(Convert.ToDouble(Dt.Rows[0][0]),0);
+                        PRICE = Math.Round(Convert.ToDouble(Dt.Rows[0][0]),0);
                 }
             }
 
-            return POWER;
+            return PRICE;
 
         }
 
@@ -511,7 +511,7 @@ namespace PRIDATIX
 
         public double PANETORY_GEARBOX_DRUM(double B_DIA)
         {
-            double PRICEN = 0;
+            double DRUMDIA = 0;
             ds = new DataSet();
             Dt = new DataTable();
 
@@ -527,12 +527,12 @@ namespace PRIDATIX
                 if (Dt.Rows.Count > 0)
                 {
                     if (!(Dt.Rows[0][0].Equals(DBNull.Value)))
-                        PRICEN = Convert.ToDouble(Dt.Rows[0][0]);
+                        DRUMDIA = Convert.ToDouble(Dt.Rows[0][0]);
                 }
             }
 
 
-            return PRICEN;
+            return DRUMDIA;
 
 
         }
@@ -931,16 +931,16 @@ namespace PRIDATIX
         {
             double MEAN_WHEEL_LOAD_TON = 0;
 
-            double MEAN_WHEEL_LOAD = 0; 
+            double MAX_WHEEL_LOAD = 0; 
             double MIN_WHEEL_LOAD=0;
 
 
             // Holds the maximum load, so this result is (2·max+min)/3 without the 1000·9.81 factor
             // applied in MEAN_WHEEL_LOAD_NUTON.
-            MEAN_WHEEL_LOAD = this.MAX_WHEEL_LOAD(SWL, AUX_SWL, SPAN, HT, NOS_WHEEL, DEFLECTION, TYPE,  FALLS);
+            MAX_WHEEL_LOAD = this.MAX_WHEEL_LOAD(SWL, AUX_SWL, SPAN, HT, NOS_WHEEL, DEFLECTION, TYPE,  FALLS);
             MIN_WHEEL_LOAD = this.MIN_WHEEL_LOAD(SWL, AUX_SWL, SPAN, HT, NOS_WHEEL, DEFLECTION, TYPE, FALLS);
 
-            MEAN_WHEEL_LOAD_TON = Math.Round((2 * MEAN_WHEEL_LOAD + MIN_WHEEL_LOAD) / 3,2);
+            MEAN_WHEEL_LOAD_TON = Math.Round((2 * MAX_WHEEL_LOAD + MIN_WHEEL_LOAD) / 3,2);
 
             return MEAN_WHEEL_LOAD_TON;
 

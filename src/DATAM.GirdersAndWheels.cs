@@ -404,7 +404,7 @@ namespace PRIDATIX
         {
             ds = new DataSet();
             Dt = new DataTable();
-            double CTRAIL=0;
+            double CONTACT_WIDTH=0;
             double WHEELLOAD = 0;
             myAdapter = new OleDbDataAdapter("select  CONTACT_WIDTH  FROM CTRAIL  WHERE  CLASS=?", myConnection);
             ADD_PARAMETERS(RAIL);
@@ -413,7 +413,7 @@ namespace PRIDATIX
             if (!(Dt.Equals(System.DBNull.Value) || Dt.Rows.Count == 0))
             {
                 if (!Dt.Rows[0][0].Equals(System.DBNull.Value))
-                    CTRAIL = Math.Round(Convert.ToDouble(Dt.Rows[0][0]), 0);
+                    CONTACT_WIDTH = Math.Round(Convert.ToDouble(Dt.Rows[0][0]), 0);
             }
             ds = new DataSet();
             Dt = new DataTable();
@@ -429,7 +429,7 @@ namespace PRIDATIX
             // The required diameter is 1.5 × wheel load × 1000 / contact width. For example, a
             // wheel load of 10 on a contact width of 50 gives 1.5*10*1000/50 = 300, and the lookup
             // below then takes the first listed DIA of 300 or more.
-            double CALC_DIA = 1.5*WHEELLOAD*1000/ CTRAIL;
+            double CALC_DIA = 1.5*WHEELLOAD*1000/ CONTACT_WIDTH;
 
             ds = new DataSet();
             Dt = new DataTable();
