@@ -481,16 +481,15 @@ namespace PRIDATIX
         }
 
         /// <summary>
-        /// This returns the rail contact width from CTRAIL, not a price, despite the variable name.
+        /// This returns the rail contact width from CTRAIL, not a price.
         /// R is read but not returned.
         /// </summary>
         public double RAIL_CONTACT_WIDTH(string RAIL)
         {
             ds = new DataSet();
             Dt = new DataTable();
-            double PRICE = 0;
+            double CONTACT_WIDTH = 0;
             double R = 0;
-            double CONTECT_WIDTH = 0;
             myAdapter = new OleDbDataAdapter("select  CONTACT_WIDTH,R  FROM CTRAIL  WHERE  CLASS=?", myConnection);
             AddQueryParameter(RAIL);
             myAdapter.Fill(ds);
@@ -498,11 +497,11 @@ namespace PRIDATIX
             if (!Dt.Equals(DBNull.Value) && Dt.Rows.Count != 0)
             {
                 if (!Dt.Rows[0][0].Equals(DBNull.Value))
-                    PRICE = Convert.ToDouble(Dt.Rows[0][0]);
+                    CONTACT_WIDTH = Convert.ToDouble(Dt.Rows[0][0]);
                 if (!Dt.Rows[0][1].Equals(DBNull.Value))
                     R = Convert.ToDouble(Dt.Rows[0][1]);
             }
-            return PRICE;
+            return CONTACT_WIDTH;
         }
         public double FISH_PLATE(double SWL)
         {
