@@ -16,11 +16,11 @@ public partial class F3FLP : System.Windows.Forms.Form
 		double dblAmount =0;
 		
 		// The column x positions fit edge to edge. The description box starts at lngX1 + 24 = 76
-		// and is lngy = 490 wide, ending at 566 = lngX2. The 60-wide rate box ends at 626 = lngX3,
+		// and is lngDescWidth = 490 wide, ending at 566 = lngX2. The 60-wide rate box ends at 626 = lngX3,
 		// the 50-wide quantity box ends at 676 = lngX4, and the 60-wide amount box ends at 736.
 		// lngX5 equals lngX3, so the 110-wide total boxes cover the quantity and amount columns
 		// together. Changing one width means shifting every x position after it.
-		int lngX1= 52, lngy=490 ,lngX2=566,lngX3=626,lngX4=676 ,lngX5=626;
+		int lngX1= 52, lngDescWidth=490 ,lngX2=566,lngX3=626,lngX4=676 ,lngX5=626;
 		
 		TextBox MyTextBox;
 		string strItem;
@@ -79,7 +79,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="BOX GIRDER " + strOther[30] + " , WT=" + strOther[68] +   " KG ";
 		panel1.Controls.Add(MyTextBox);
@@ -142,7 +142,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="END CARRIAGE   , WT="+ strOther[69] +  " KG ";
 		panel1.Controls.Add(MyTextBox);
@@ -199,7 +199,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="CRAB FRAME ASSLY. , WT="+ strOther[70]+   " KG ";
 		panel1.Controls.Add(MyTextBox);
@@ -253,7 +253,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		
 		// The main motor label is settled by assignment order, with each later branch overwriting
@@ -372,7 +372,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +     ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			
 			// This follows the same override order as the main motor label. strOpt[22] picks
@@ -487,7 +487,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +     ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// The C.T. label is a chain of independent ifs, not else-ifs, so every true condition
 			// runs and the last one wins. strOpt[23] alone gives the pole-changing text. With
@@ -597,7 +597,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +     ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// This is the same last-match-wins chain as the C.T. label. strOpt[24] is for pole
 			// changing and strOpt[20] for the inbuilt brake. strOpt[32], strOpt[38] and strOpt[63]
@@ -703,7 +703,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text = "HOISTING GEARBOX , " + strOther[25];
 		
@@ -759,7 +759,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text = "AUX GEARBOX , " + strOther[96];
 			
@@ -819,7 +819,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text = "C.T. GEARBOX , " + strOther[26];
 			
@@ -878,7 +878,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text = "L.T. GEARBOX , " + strOther[27];
 			
@@ -941,7 +941,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// If none of these options matches, the description box stays empty while the rate and
 			// amount are still filled in.
@@ -1019,7 +1019,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="MAIN HOIST INBUILT DISC BRAKE";
 			
@@ -1081,7 +1081,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				if (strOpt[27]==true)
 				{
@@ -1156,7 +1156,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				MyTextBox.Text ="AUX HOIST INBUILT DISC BRAKE";
 				
@@ -1217,7 +1217,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				if (strOpt[29]==true)
 				{
@@ -1315,7 +1315,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				MyTextBox.Text ="C.T. INBUILT DISC BRAKE ";
 				
@@ -1375,7 +1375,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				if (strOpt[31]==true)
 				{
@@ -1498,7 +1498,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				MyTextBox.Text ="L.T. INBUILT DISC BRAKE ";
 				
@@ -1553,7 +1553,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="ROPE DRUM WITH ASSL. DIA " + strOther[41] + " mm";
 		
@@ -1609,7 +1609,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX ROPE DRUM WITH ASSL. DIA " + strOther[80] + " mm";
 			
@@ -1663,7 +1663,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The first matching branch wins. The first wording needs strOpt[66] false and
 		// strOther[11] equal to "FLP (II A/IIB)" exactly, including spaces and case. Otherwise
@@ -1735,7 +1735,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="C.T. WHEEL ASSEMBLY DIA "+ strOther[92]  +  " mm";
 		
@@ -1789,7 +1789,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="L.T. WHEEL ASSL. DIA " + strOther[38] + " mm";
 		panel1.Controls.Add(MyTextBox);
@@ -1842,7 +1842,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// strOpt[42] adds the "(Intr. Safe)" wording to every limit switch row (main, aux, C.T.
 		// and L.T.), so they always agree.
@@ -1906,7 +1906,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			if (strOpt[42]==true)
 			{
@@ -1968,7 +1968,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			if (strOpt[42]==true)
 			{
@@ -2030,7 +2030,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			if (strOpt[42]==true)
 			{
@@ -2090,7 +2090,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The hook block label takes its tonnage text from strOther[5], the same value as the main
 		// capacity in label2.
@@ -2148,7 +2148,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// The aux hook label takes its tonnage text from strOther[8], the value that gates
 			// every aux row.
@@ -2203,7 +2203,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="WIRE ROPE 6X36 fmc , " + strOther[28] +  " mm  DIA (GALVANISED)" ;
 		
@@ -2262,7 +2262,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX WIRE ROPE 6X36 fmc , " + strOther[81] +  " mm  DIA (GALVANISED)" ;
 			
@@ -2319,7 +2319,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			if (strOpt[41]==true)
 			{
@@ -2380,7 +2380,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 				MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 				MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 				MyTextBox.Name = "T2";
-				MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+				MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 				MyTextBox.TabIndex = 396; 
 				MyTextBox.Text ="PENDANT TRACK";
 				panel1.Controls.Add(MyTextBox);
@@ -2438,7 +2438,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// This is an exact, ordinal string compare, so strOther[12] must be exactly "2", with
 			// no spaces, to get the first wording. The same condition is repeated in the extras
@@ -2502,7 +2502,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="UPPER BLOCK BRACKET WITH ASSL. + PIN";
 		panel1.Controls.Add(MyTextBox);
@@ -2556,7 +2556,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX UPPER BLOCK BRACKET WITH ASSL. + PIN";
 			panel1.Controls.Add(MyTextBox);
@@ -2612,7 +2612,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="HOISTING PLANETARY GEARBOX ";
 			panel1.Controls.Add(MyTextBox);
@@ -2665,7 +2665,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="HOISTING MICRO MOTOR    , 6 P";
 			panel1.Controls.Add(MyTextBox);
@@ -2717,7 +2717,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="HOISTING PLANETARY BRAKE 18 Kgs DIA " + strOther[49] + "mm";
 			panel1.Controls.Add(MyTextBox);
@@ -2772,7 +2772,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX PLANETARY GEARBOX ";
 			panel1.Controls.Add(MyTextBox);
@@ -2823,7 +2823,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX MICRO MOTOR    , 6 P";
 			panel1.Controls.Add(MyTextBox);
@@ -2874,7 +2874,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="AUX PLANETARY BRAKE 18 Kgs DIA  " + strOther[88] + " mm";
 			panel1.Controls.Add(MyTextBox);
@@ -2929,7 +2929,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="C.T. PLANETARY GEARBOX ";
 			panel1.Controls.Add(MyTextBox);
@@ -2980,7 +2980,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="C.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P";
 			panel1.Controls.Add(MyTextBox);
@@ -3031,7 +3031,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="C.T. PLANETARY BRAKE 18 Kgs DIA " + strOther[50] + "mm";
 			panel1.Controls.Add(MyTextBox);
@@ -3086,7 +3086,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="L.T. PLANETARY GEARBOX ";
 			panel1.Controls.Add(MyTextBox);
@@ -3153,7 +3153,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="L.T. MICRO MOTOR  0.37 Kw/0.5 HP , 6 P";
 			panel1.Controls.Add(MyTextBox);
@@ -3217,7 +3217,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="L.T. PLANETARY BRAKE 18 Kgs DIA 160 mm";
 			panel1.Controls.Add(MyTextBox);
@@ -3284,7 +3284,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="BUFFER ";
 		panel1.Controls.Add(MyTextBox);
@@ -3337,7 +3337,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// strOpt[35] changes only the wording; the cost is strRate[5] either way.
 		if (strOpt[35]==true)
@@ -3396,7 +3396,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="JUNCTION BOX";
 		panel1.Controls.Add(MyTextBox);
@@ -3447,7 +3447,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="C.T. RAIL ( " + strOther[34] + " ) ASSLY.";
 		panel1.Controls.Add(MyTextBox);
@@ -3499,7 +3499,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="SWITCH SOCKET";
 		panel1.Controls.Add(MyTextBox);
@@ -3552,7 +3552,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// This is an exact, case-sensitive match. Only "LED" takes the wattage text from
 			// strOther[94]. Any other value of strOther[13] is printed after a fixed 250 W or 400
@@ -3624,7 +3624,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			if (strOpt[65]==true)
 			{
@@ -3683,7 +3683,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// With strOpt[1] the platform is one unit at the full total; otherwise it is two units at
 		// half each. The label, rate and quantity all test strOpt[1] and must stay in step.
@@ -3761,7 +3761,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="L.T. SHAFT ASSLY.";
 			panel1.Controls.Add(MyTextBox);
@@ -3827,7 +3827,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The per-ton figure is appended with the default double format, not the money pattern, so
 		// it is neither rounded nor grouped. 45000 over 3.5 prints as 12857.1428571429. A zero in
@@ -3885,7 +3885,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="C.T. HAND OPERATED ASSL. ";
 			panel1.Controls.Add(MyTextBox);
@@ -3941,7 +3941,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="L.T. HAND OPERATED ASSL. ";
 			panel1.Controls.Add(MyTextBox);
@@ -3993,7 +3993,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The "3%" is fixed label text. The amount is whatever strRate[51] holds and is not worked
 		// out here.
@@ -4049,7 +4049,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="EXTRA FOR ATEX CERTIFICATION ";
 			panel1.Controls.Add(MyTextBox);
@@ -4103,7 +4103,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="G/B INPUT SHAFT MODIFICATION ";
 			panel1.Controls.Add(MyTextBox);
@@ -4155,7 +4155,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// "4000/TON" is fixed text as well. The amount is strRate[29] as stored.
 		MyTextBox.Text ="LABOUR CHARGES FOR ASSEMBLY WORK ( 4000/TON OF CRANE WT )";
@@ -4211,7 +4211,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="SPLICE PLATE";
 			panel1.Controls.Add(MyTextBox);
@@ -4263,7 +4263,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The label is built in two steps. strOpt[12] picks the base wording and strOpt[34]
 		// appends " (SPECIAL)", giving for example "PAINTING  (WITH SANDBLASTING) (SPECIAL)".
@@ -4343,7 +4343,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="TOTAL COST";
 		panel1.Controls.Add(MyTextBox);
@@ -4380,7 +4380,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// strOther[52] is printed as the margin percent and is also the percent applied to the
 		// radio remote among the extras.
@@ -4414,7 +4414,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="PRICE";
 		panel1.Controls.Add(MyTextBox);
@@ -4438,8 +4438,8 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1,10 +  ArrayCnt);
 		MyTextBox.Name = "T2";
-		// The width lngy + 194 = 684 spans from x 52 to 736, the full width of the sheet.
-		MyTextBox.Size = new System.Drawing.Size(lngy + 194, 40);
+		// The width lngDescWidth + 194 = 684 spans from x 52 to 736, the full width of the sheet.
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth + 194, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="                                                                                    EXTRA";
 		panel1.Controls.Add(MyTextBox);
@@ -4450,7 +4450,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1,10 +  ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy + 194, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth + 194, 40);
 		MyTextBox.TabIndex = 396; 
 		// The headings are lined up with spaces in a proportional font. "Cost", "Margin" and
 		// "Price" sit over the rate, quantity and amount boxes only for this font and these column
@@ -4458,7 +4458,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Text ="                                                                                                                                 Cost        Margin    Price";
 		panel1.Controls.Add(MyTextBox);
 		
-		lngy=490;
+		lngDescWidth=490;
 		lngX2=566;
 		lngX3=626;
 
@@ -4481,7 +4481,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// The percent is printed with the default double format, so "1.50" shows as 1.5, using the
 		// current culture's decimal mark.
@@ -4546,7 +4546,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		MyTextBox.Text ="TPN SWITCH ";
 		panel1.Controls.Add(MyTextBox);
@@ -4601,7 +4601,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// The per-metre figure divides the L.T. rail total by strOther[7] and is appended
 			// unformatted, so 84000 over 60 prints as 1400. strOther[7] is also the divisor in the
@@ -4660,7 +4660,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 		MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 		MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 		MyTextBox.Name = "T2";
-		MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+		MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 		MyTextBox.TabIndex = 396; 
 		// This is the same unformatted per-metre figure as the L.T. rail, with strOther[7] as the
 		// divisor.
@@ -4718,7 +4718,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			// This is the same condition as the in-list remote label, so either row prints the
 			// same wording for the same options.
@@ -4786,7 +4786,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 			
 			MyTextBox.Text ="HOOTER   " ;
 			
@@ -4845,7 +4845,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text =" LOAD CELL " ;
 			
@@ -4901,7 +4901,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 			MyTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F,FontStyle.Bold, GraphicsUnit.Point, ((System.Byte)(0)));
 			MyTextBox.Location = new System.Drawing.Point(lngX1+24,10 +   ArrayCnt);
 			MyTextBox.Name = "T2";
-			MyTextBox.Size = new System.Drawing.Size(lngy, 40);
+			MyTextBox.Size = new System.Drawing.Size(lngDescWidth, 40);
 			MyTextBox.TabIndex = 396; 
 			MyTextBox.Text ="GROUP LUBRICATION  " ;
 			
