@@ -36,9 +36,9 @@ namespace PRIDATIX
         private void button1_Click(object sender, System.EventArgs e) {
             System.Data.OleDb.OleDbCommand myCommand;
             string strext;
-            double D;
-            double newRowNumber;
-            double amt;
+            double srNo;
+            double ltPlanetaryQty;
+            double ltBrakeQty;
             string strlab;
             System.Windows.Forms.Form newMDIChild;
             if ((System.Convert.ToDouble(TXTCRANECOST.Text) <= 0)) {
@@ -71,7 +71,7 @@ namespace PRIDATIX
                 this.strRate[16] = this.TXT_LT_GEARBOX.Text;
                 this.strOther[27] = this.TXT_LT_GEARBOX_MODEL.Text;
                 // When strOpt[5] is set, the L.T. gearbox count is 1; otherwise it is 2. Line 88
-                // applies the same rule to the L.T. motor, and amt and newRowNumber use it further
+                // applies the same rule to the L.T. motor, and ltBrakeQty and ltPlanetaryQty use it further
                 // down.
                 if (strOpt[5]) {
                     this.strQty[16] = "1";
@@ -345,59 +345,59 @@ namespace PRIDATIX
                         myCommand.ExecuteNonQuery();
                     }
                 }
-                // D is the running serial number. Each priced insert is followed by D + 1, so the
+                // srNo is the running serial number. Each priced insert is followed by srNo + 1, so the
                 // numbers stay consecutive no matter which optional items are skipped. Any new
                 // item needs the same increment.
-                D = 1;
+                srNo = 1;
                 // The girder and end carriage are each counted as 2, and the crab frame as 1.
-                myCommand = this.BomCommand(D, "BOX GIRDER ," + this.strOther[30] + "  , WT=" + this.strOther[68] + " KG   ", this.strRate[25], 2);
+                myCommand = this.BomCommand(srNo, "BOX GIRDER ," + this.strOther[30] + "  , WT=" + this.strOther[68] + " KG   ", this.strRate[25], 2);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
-                myCommand = this.BomCommand(D, "END CARRIAGE  , WT=" + this.strOther[69] + " KG ", this.strRate[26], 2);
+                srNo = (srNo + 1);
+                myCommand = this.BomCommand(srNo, "END CARRIAGE  , WT=" + this.strOther[69] + " KG ", this.strRate[26], 2);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
-                myCommand = this.BomCommand(D, "CRAB FRAME ASSLY. , WT=" + this.strOther[70] + " KG ", this.strRate[19], 1);
+                srNo = (srNo + 1);
+                myCommand = this.BomCommand(srNo, "CRAB FRAME ASSLY. , WT=" + this.strOther[70] + " KG ", this.strRate[19], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 // strOpt[21] chooses "POLE CHANGING" text over ", 6 P" for the main hoist motor.
                 // Each branch writes exactly one motor line at rate slot 36.
                 if (this.strOpt[21]) {
                     if (this.strOpt[17]) {
-                        myCommand = this.BomCommand(D, "MH INBUILT BRAKE MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
+                        myCommand = this.BomCommand(srNo, "MH INBUILT BRAKE MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[58]) {
-                            myCommand = this.BomCommand(D, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING)  ", this.strRate[36], 1);
+                            myCommand = this.BomCommand(srNo, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING)  ", this.strRate[36], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[60]) {
-                                myCommand = this.BomCommand(D, "MH MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
+                                myCommand = this.BomCommand(srNo, "MH MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if (((!this.strOpt[58] 
                                             && (!this.strOpt[17] 
                                             && this.strOpt[26])) 
                                             && this.strOpt[26])) {
-                                    myCommand = this.BomCommand(D, "MH MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
+                                    myCommand = this.BomCommand(srNo, "MH MOTOR  " + this.strOther[43] + " (POLE CHANGING)  ", this.strRate[36], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     if (this.strOpt[69]) {
-                                        myCommand = this.BomCommand(D, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING) (WEG) ", this.strRate[36], 1);
+                                        myCommand = this.BomCommand(srNo, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING) (WEG) ", this.strRate[36], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                     else {
-                                        myCommand = this.BomCommand(D, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING)  ", this.strRate[36], 1);
+                                        myCommand = this.BomCommand(srNo, "MH MOTOR  " + this.strOther[43] + "(POLE CHANGING)  ", this.strRate[36], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                 }
                             }
@@ -406,35 +406,35 @@ namespace PRIDATIX
                 }
                 else {
                     if (this.strOpt[17]) {
-                        myCommand = this.BomCommand(D, "MH INBUILT BRAKE MOTOR  " + this.strOther[43] + "  , 6 P ", this.strRate[36], 1);
+                        myCommand = this.BomCommand(srNo, "MH INBUILT BRAKE MOTOR  " + this.strOther[43] + "  , 6 P ", this.strRate[36], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[58]) {
-                            myCommand = this.BomCommand(D, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
+                            myCommand = this.BomCommand(srNo, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[60]) {
-                                myCommand = this.BomCommand(D, "MH  MOTOR  " + this.strOther[43] + "  , 6 P  ", this.strRate[36], 1);
+                                myCommand = this.BomCommand(srNo, "MH  MOTOR  " + this.strOther[43] + "  , 6 P  ", this.strRate[36], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if (((!this.strOpt[58] 
                                             && (!this.strOpt[17] 
                                             && this.strOpt[26])) 
                                             && this.strOpt[26])) {
-                                    myCommand = this.BomCommand(D, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
+                                    myCommand = this.BomCommand(srNo, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
-                                    myCommand = this.BomCommand(D, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
+                                    myCommand = this.BomCommand(srNo, "MH  MOTOR  " + this.strOther[43] + " , 6 P  ", this.strRate[36], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                             }
                         }
@@ -445,35 +445,35 @@ namespace PRIDATIX
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
                     if (this.strOpt[22]) {
                         if (this.strOpt[18]) {
-                            myCommand = this.BomCommand(D, "AUX INBUILT BRAKE MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
+                            myCommand = this.BomCommand(srNo, "AUX INBUILT BRAKE MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[59]) {
-                                myCommand = this.BomCommand(D, "AUX  MOTOR  " + this.strOther[74] + " (POLE CHANGING)  ", this.strRate[63], 1);
+                                myCommand = this.BomCommand(srNo, "AUX  MOTOR  " + this.strOther[74] + " (POLE CHANGING)  ", this.strRate[63], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if (this.strOpt[61]) {
-                                    myCommand = this.BomCommand(D, "AUX MOTOR  " + this.strOther[74] + " (POLE CHANGING)  ", this.strRate[63], 1);
+                                    myCommand = this.BomCommand(srNo, "AUX MOTOR  " + this.strOther[74] + " (POLE CHANGING)  ", this.strRate[63], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     if (((!this.strOpt[59] 
                                                 && (!this.strOpt[18] 
                                                 && this.strOpt[28])) 
                                                 && this.strOpt[28])) {
-                                        myCommand = this.BomCommand(D, "AUX MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
+                                        myCommand = this.BomCommand(srNo, "AUX MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                     else {
-                                        myCommand = this.BomCommand(D, "AUX MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
+                                        myCommand = this.BomCommand(srNo, "AUX MOTOR  " + this.strOther[74] + "  (POLE CHANGING)  ", this.strRate[63], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                 }
                             }
@@ -481,35 +481,35 @@ namespace PRIDATIX
                     }
                     else {
                         if (this.strOpt[18]) {
-                            myCommand = this.BomCommand(D, "AUX INBUILT BRAKE MOTOR  " + this.strOther[74] + "   , 6 P ", this.strRate[63], 1);
+                            myCommand = this.BomCommand(srNo, "AUX INBUILT BRAKE MOTOR  " + this.strOther[74] + "   , 6 P ", this.strRate[63], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[59]) {
-                                myCommand = this.BomCommand(D, "AUX  MOTOR  " + this.strOther[74] + "  , 6 P  ", this.strRate[63], 1);
+                                myCommand = this.BomCommand(srNo, "AUX  MOTOR  " + this.strOther[74] + "  , 6 P  ", this.strRate[63], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if (this.strOpt[61]) {
-                                    myCommand = this.BomCommand(D, "AUX  MOTOR  " + this.strOther[74] + "  , 6 P  ", this.strRate[63], 1);
+                                    myCommand = this.BomCommand(srNo, "AUX  MOTOR  " + this.strOther[74] + "  , 6 P  ", this.strRate[63], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     if (((!this.strOpt[59] 
                                                 && (!this.strOpt[18] 
                                                 && this.strOpt[28])) 
                                                 && this.strOpt[28])) {
-                                        myCommand = this.BomCommand(D, "AUX  MOTOR  " + this.strOther[74] + " , 6 P  ", this.strRate[63], 1);
+                                        myCommand = this.BomCommand(srNo, "AUX  MOTOR  " + this.strOther[74] + " , 6 P  ", this.strRate[63], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                     else {
-                                        myCommand = this.BomCommand(D, "AUX  MOTOR  " + this.strOther[74] + " , 6 P  ", this.strRate[63], 1);
+                                        myCommand = this.BomCommand(srNo, "AUX  MOTOR  " + this.strOther[74] + " , 6 P  ", this.strRate[63], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                 }
                             }
@@ -525,9 +525,9 @@ namespace PRIDATIX
                                 && (!this.strOpt[19] 
                                 && !this.strOpt[37]))) 
                                 && !this.strOpt[37])) {
-                        myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + "(POLE CHANGING)", this.strRate[17], 1);
+                        myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + "(POLE CHANGING)", this.strRate[17], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (((this.strOpt[23] 
@@ -535,72 +535,72 @@ namespace PRIDATIX
                                     && (this.strOpt[19] 
                                     && !this.strOpt[37]))) 
                                     && !this.strOpt[37])) {
-                            myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
+                            myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if ((this.strOpt[30] 
                                         && (!this.strOpt[19] 
                                         && !this.strOpt[37]))) {
-                                myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + "  , 6 P", this.strRate[17], 1);
+                                myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + "  , 6 P", this.strRate[17], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if (this.strOpt[19]) {
-                                    myCommand = this.BomCommand(D, "C.T. INBUILT BRAKE MOTOR " + this.strOther[56] + " , 6 P", this.strRate[17], 1);
+                                    myCommand = this.BomCommand(srNo, "C.T. INBUILT BRAKE MOTOR " + this.strOther[56] + " , 6 P", this.strRate[17], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     if ((this.strOpt[23] 
                                                 && this.strOpt[69])) {
-                                        myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING)(WEG) ", this.strRate[17], 1);
+                                        myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING)(WEG) ", this.strRate[17], 1);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                     else {
                                         if ((this.strOpt[23] 
                                                     && (this.strOpt[37] == false))) {
-                                            myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
+                                            myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
                                             myCommand.ExecuteNonQuery();
-                                            D = (D + 1);
+                                            srNo = (srNo + 1);
                                         }
                                         else {
                                             if ((this.strOpt[37] 
                                                         && (this.strOpt[23] 
                                                         && this.strOpt[23]))) {
-                                                myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + "(POLE CHANGING) ", this.strRate[17], 1);
+                                                myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + "(POLE CHANGING) ", this.strRate[17], 1);
                                                 myCommand.ExecuteNonQuery();
-                                                D = (D + 1);
+                                                srNo = (srNo + 1);
                                             }
                                             else {
                                                 if ((this.strOpt[37] 
                                                             && (this.strOpt[23] == false))) {
-                                                    myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + ", 6 P ", this.strRate[17], 1);
+                                                    myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + ", 6 P ", this.strRate[17], 1);
                                                     myCommand.ExecuteNonQuery();
-                                                    D = (D + 1);
+                                                    srNo = (srNo + 1);
                                                 }
                                                 else {
                                                     if ((this.strOpt[62] 
                                                                 && (this.strOpt[23] == false))) {
-                                                        myCommand = this.BomCommand(D, "C.T.  MOTOR " + this.strOther[56] + ", 6 P ", this.strRate[17], 1);
+                                                        myCommand = this.BomCommand(srNo, "C.T.  MOTOR " + this.strOther[56] + ", 6 P ", this.strRate[17], 1);
                                                         myCommand.ExecuteNonQuery();
-                                                        D = (D + 1);
+                                                        srNo = (srNo + 1);
                                                     }
                                                     else {
                                                         if ((this.strOpt[62] 
                                                                     && (this.strOpt[23] 
                                                                     && this.strOpt[23]))) {
-                                                            myCommand = this.BomCommand(D, "C.T.  MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
+                                                            myCommand = this.BomCommand(srNo, "C.T.  MOTOR " + this.strOther[56] + " (POLE CHANGING) ", this.strRate[17], 1);
                                                             myCommand.ExecuteNonQuery();
-                                                            D = (D + 1);
+                                                            srNo = (srNo + 1);
                                                         }
                                                         else {
-                                                            myCommand = this.BomCommand(D, "C.T. MOTOR " + this.strOther[56] + " , 6 P", this.strRate[17], 1);
+                                                            myCommand = this.BomCommand(srNo, "C.T. MOTOR " + this.strOther[56] + " , 6 P", this.strRate[17], 1);
                                                             myCommand.ExecuteNonQuery();
-                                                            D = (D + 1);
+                                                            srNo = (srNo + 1);
                                                         }
                                                     }
                                                 }
@@ -619,94 +619,94 @@ namespace PRIDATIX
                                 && (this.strOpt[32] 
                                 && (this.strOpt[20] 
                                 && !this.strOpt[38])))) {
-                        myCommand = this.BomCommand(D, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
+                        myCommand = this.BomCommand(srNo, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if ((this.strOpt[24] 
                                     && (this.strOpt[32] 
                                     && (!this.strOpt[20] 
                                     && !this.strOpt[38])))) {
-                            myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + ",,(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
+                            myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + ",,(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if ((this.strOpt[24] 
                                         && (this.strOpt[32] 
                                         && this.strOpt[20]))) {
-                                myCommand = this.BomCommand(D, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
+                                myCommand = this.BomCommand(srNo, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if ((this.strOpt[24] 
                                             && (this.strOpt[32] 
                                             && (!this.strOpt[20] 
                                             && !this.strOpt[38])))) {
-                                    myCommand = this.BomCommand(D, "L.T.  MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
+                                    myCommand = this.BomCommand(srNo, "L.T.  MOTOR " + this.strOther[40] + ",(POLE CHANGING) ", this.strRate[33], this.strQty[33]);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     if ((this.strOpt[38] 
                                                 && (this.strOpt[24] == false))) {
-                                        myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + ",,6 P", this.strRate[33], this.strQty[33]);
+                                        myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + ",,6 P", this.strRate[33], this.strQty[33]);
                                         myCommand.ExecuteNonQuery();
-                                        D = (D + 1);
+                                        srNo = (srNo + 1);
                                     }
                                     else {
                                         if ((this.strOpt[38] 
                                                     && this.strOpt[24])) {
-                                            myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + ",(POLE CHANGING)", this.strRate[33], this.strQty[33]);
+                                            myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + ",(POLE CHANGING)", this.strRate[33], this.strQty[33]);
                                             myCommand.ExecuteNonQuery();
-                                            D = (D + 1);
+                                            srNo = (srNo + 1);
                                         }
                                         else {
                                             if ((this.strOpt[63] 
                                                         && (this.strOpt[24] == false))) {
-                                                myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + ",,6 P", this.strRate[33], this.strQty[33]);
+                                                myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + ",,6 P", this.strRate[33], this.strQty[33]);
                                                 myCommand.ExecuteNonQuery();
-                                                D = (D + 1);
+                                                srNo = (srNo + 1);
                                             }
                                             else {
                                                 if ((this.strOpt[63] 
                                                             && this.strOpt[24])) {
-                                                    myCommand = this.BomCommand(D, "L.T.  MOTOR " + this.strOther[40] + ",(POLE CHANGING)", this.strRate[33], this.strQty[33]);
+                                                    myCommand = this.BomCommand(srNo, "L.T.  MOTOR " + this.strOther[40] + ",(POLE CHANGING)", this.strRate[33], this.strQty[33]);
                                                     myCommand.ExecuteNonQuery();
-                                                    D = (D + 1);
+                                                    srNo = (srNo + 1);
                                                 }
                                                 else {
                                                     if ((this.strOpt[32] 
                                                                 && (this.strOpt[20] == false))) {
-                                                        myCommand = this.BomCommand(D, "L.T.  MOTOR " + this.strOther[40] + ", ,6 P", this.strRate[33], this.strQty[33]);
+                                                        myCommand = this.BomCommand(srNo, "L.T.  MOTOR " + this.strOther[40] + ", ,6 P", this.strRate[33], this.strQty[33]);
                                                         myCommand.ExecuteNonQuery();
-                                                        D = (D + 1);
+                                                        srNo = (srNo + 1);
                                                     }
                                                     else {
                                                         if (this.strOpt[20]) {
-                                                            myCommand = this.BomCommand(D, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ", ,6 P", this.strRate[33], this.strQty[33]);
+                                                            myCommand = this.BomCommand(srNo, "L.T. INBUILT BRAKE MOTOR " + this.strOther[40] + ", ,6 P", this.strRate[33], this.strQty[33]);
                                                             myCommand.ExecuteNonQuery();
-                                                            D = (D + 1);
+                                                            srNo = (srNo + 1);
                                                         }
                                                         else {
                                                             if ((this.strOpt[24] 
                                                                         && this.strOpt[69])) {
-                                                                myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + " ,  (POLE CHANGING) (WEG) ", this.strRate[33], this.strQty[33]);
+                                                                myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + " ,  (POLE CHANGING) (WEG) ", this.strRate[33], this.strQty[33]);
                                                                 myCommand.ExecuteNonQuery();
-                                                                D = (D + 1);
+                                                                srNo = (srNo + 1);
                                                             }
                                                             else {
                                                                 if (this.strOpt[24]) {
-                                                                    myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + " ,  (POLE CHANGING) ", this.strRate[33], this.strQty[33]);
+                                                                    myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + " ,  (POLE CHANGING) ", this.strRate[33], this.strQty[33]);
                                                                     myCommand.ExecuteNonQuery();
-                                                                    D = (D + 1);
+                                                                    srNo = (srNo + 1);
                                                                 }
                                                                 else {
-                                                                    myCommand = this.BomCommand(D, "L.T. MOTOR " + this.strOther[40] + "   ", this.strRate[33], this.strQty[33]);
+                                                                    myCommand = this.BomCommand(srNo, "L.T. MOTOR " + this.strOther[40] + "   ", this.strRate[33], this.strQty[33]);
                                                                     myCommand.ExecuteNonQuery();
-                                                                    D = (D + 1);
+                                                                    srNo = (srNo + 1);
                                                                 }
                                                             }
                                                         }
@@ -722,87 +722,87 @@ namespace PRIDATIX
                 }
                 // The gearbox lines follow the same gates as the motors: the aux gearbox on
                 // strOther[8], C.T. on strOpt[68], and L.T. on strOpt[67].
-                myCommand = this.BomCommand(D, "HOISTING GEARBOX , " + this.strOther[25], this.strRate[14], 1);
+                myCommand = this.BomCommand(srNo, "HOISTING GEARBOX , " + this.strOther[25], this.strRate[14], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, "AUX GEARBOX , " + this.strOther[96], this.strRate[64], 1);
+                    myCommand = this.BomCommand(srNo, "AUX GEARBOX , " + this.strOther[96], this.strRate[64], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (!this.strOpt[68]) {
-                    myCommand = this.BomCommand(D, "C.T.  GEARBOX , " + this.strOther[26], this.strRate[15], 1);
+                    myCommand = this.BomCommand(srNo, "C.T.  GEARBOX , " + this.strOther[26], this.strRate[15], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (!this.strOpt[67]) {
-                    myCommand = this.BomCommand(D, "L.T.  GEARBOX , " + this.strOther[27], this.strRate[16], this.strQty[16]);
+                    myCommand = this.BomCommand(srNo, "L.T.  GEARBOX , " + this.strOther[27], this.strRate[16], this.strQty[16]);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // A main brake rate of zero writes an unpriced "inbuilt" brake with quantity 1.
                 // The quantity for priced brakes comes from strOther[45].
                 if ((System.Convert.ToDouble(this.strRate[38]) != 0)) {
                     if (this.strOpt[25]) {
-                        myCommand = this.BomCommand(D, "MAIN HOIST BRAKE (EHT) " + this.strOther[95] + " Kgs DIA " + this.strOther[44] + " mm ", this.strRate[38], this.strOther[45]);
+                        myCommand = this.BomCommand(srNo, "MAIN HOIST BRAKE (EHT) " + this.strOther[95] + " Kgs DIA " + this.strOther[44] + " mm ", this.strRate[38], this.strOther[45]);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[58]) {
-                            myCommand = this.BomCommand(D, "MAIN ENCAPSULATED DISK BRAKE (INTORQ MAKE)", this.strRate[38], this.strOther[45]);
+                            myCommand = this.BomCommand(srNo, "MAIN ENCAPSULATED DISK BRAKE (INTORQ MAKE)", this.strRate[38], this.strOther[45]);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[60]) {
-                                myCommand = this.BomCommand(D, "MAIN HOIST DISK BRAKE (TEMPORITI MAKE)", this.strRate[38], this.strOther[45]);
+                                myCommand = this.BomCommand(srNo, "MAIN HOIST DISK BRAKE (TEMPORITI MAKE)", this.strRate[38], this.strOther[45]);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
-                                myCommand = this.BomCommand(D, "MAIN HOIST INBUILT DISC BRAKE (PETHE ADDED)", this.strRate[38], this.strOther[45]);
+                                myCommand = this.BomCommand(srNo, "MAIN HOIST INBUILT DISC BRAKE (PETHE ADDED)", this.strRate[38], this.strOther[45]);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                         }
                     }
                 }
                 else {
-                    myCommand = this.BomCommand(D, "MAIN HOIST INBUILT DISC BRAKE ", 0, 1);
+                    myCommand = this.BomCommand(srNo, "MAIN HOIST INBUILT DISC BRAKE ", 0, 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
                     if (this.strOpt[27]) {
                         // Unlike the main hoist brake, this label always prints "18 Kgs" rather
                         // than reading it from strOther.
-                        myCommand = this.BomCommand(D, "AUX HOIST BRAKE (EHT) 18 Kgs DIA " + this.strOther[78] + " mm ", this.strRate[65], this.strOther[76]);
+                        myCommand = this.BomCommand(srNo, "AUX HOIST BRAKE (EHT) 18 Kgs DIA " + this.strOther[78] + " mm ", this.strRate[65], this.strOther[76]);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[59]) {
-                            myCommand = this.BomCommand(D, "AUX ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[65], this.strOther[76]);
+                            myCommand = this.BomCommand(srNo, "AUX ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[65], this.strOther[76]);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[61]) {
-                                myCommand = this.BomCommand(D, "AUX HOIST DISK BRAKE (TEMPORITI MAKE) ", this.strRate[65], this.strOther[76]);
+                                myCommand = this.BomCommand(srNo, "AUX HOIST DISK BRAKE (TEMPORITI MAKE) ", this.strRate[65], this.strOther[76]);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if ((System.Convert.ToDouble(this.strRate[65]) != 0)) {
-                                    myCommand = this.BomCommand(D, "AUX HOIST INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[65], this.strOther[76]);
+                                    myCommand = this.BomCommand(srNo, "AUX HOIST INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[65], this.strOther[76]);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
-                                    myCommand = this.BomCommand(D, "AUX HOIST INBUILT  DISC BRAKE  ", 0, 1);
+                                    myCommand = this.BomCommand(srNo, "AUX HOIST INBUILT  DISC BRAKE  ", 0, 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                             }
                         }
@@ -812,337 +812,337 @@ namespace PRIDATIX
                     if (this.strOpt[29]) {
                         // The EHT C.T. brake takes its quantity from strOther[23]. The other C.T.
                         // brake choices use 1.
-                        myCommand = this.BomCommand(D, "C.T.BRAKE (EHT) 18 Kgs DIA 100 mm ", this.strRate[18], this.strOther[23]);
+                        myCommand = this.BomCommand(srNo, "C.T.BRAKE (EHT) 18 Kgs DIA 100 mm ", this.strRate[18], this.strOther[23]);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[37]) {
-                            myCommand = this.BomCommand(D, "C.T. ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[18], 1);
+                            myCommand = this.BomCommand(srNo, "C.T. ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[18], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[62]) {
-                                myCommand = this.BomCommand(D, "C.T.  DISK BRAKE (TEMPORITI MAKE) ", this.strRate[18], 1);
+                                myCommand = this.BomCommand(srNo, "C.T.  DISK BRAKE (TEMPORITI MAKE) ", this.strRate[18], 1);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if ((this.strOpt[30] 
                                             && (this.strOpt[19] == false))) {
-                                    myCommand = this.BomCommand(D, "C.T. INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[18], 1);
+                                    myCommand = this.BomCommand(srNo, "C.T. INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[18], 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
-                                    myCommand = this.BomCommand(D, "C.T. INBUILT DISC  BRAKE ", 0, 1);
+                                    myCommand = this.BomCommand(srNo, "C.T. INBUILT DISC  BRAKE ", 0, 1);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                             }
                         }
                     }
                 }
-                // amt is the L.T. brake count. For EHT brakes (strOpt[31]) it is strOther[24],
+                // ltBrakeQty is the L.T. brake count. For EHT brakes (strOpt[31]) it is strOther[24],
                 // doubled for twin drive; for example, 3 becomes 6. Otherwise it is 1 or 2 by
                 // strOpt[5].
-                amt = 0;
+                ltBrakeQty = 0;
                 if (this.strOpt[31]) {
                     if (this.strOpt[5]) {
-                        amt = System.Convert.ToDouble(this.strOther[24]);
+                        ltBrakeQty = System.Convert.ToDouble(this.strOther[24]);
                     }
                     else {
-                        amt = (System.Convert.ToDouble(this.strOther[24]) * 2);
+                        ltBrakeQty = (System.Convert.ToDouble(this.strOther[24]) * 2);
                     }
                 }
                 else {
                     if (this.strOpt[5]) {
-                        amt = 1;
+                        ltBrakeQty = 1;
                     }
                     else {
-                        amt = 2;
+                        ltBrakeQty = 2;
                     }
                 }
                 if (!this.strOpt[67]) {
                     if (this.strOpt[31]) {
-                        myCommand = this.BomCommand(D, "L.T.BRAKE (EHT) 18 Kgs DIA 100 mm ", this.strRate[37], amt);
+                        myCommand = this.BomCommand(srNo, "L.T.BRAKE (EHT) 18 Kgs DIA 100 mm ", this.strRate[37], ltBrakeQty);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[38]) {
-                            myCommand = this.BomCommand(D, "L.T. ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[37], amt);
+                            myCommand = this.BomCommand(srNo, "L.T. ENCAPSULATED DISK BRAKE (INTORQ MAKE) ", this.strRate[37], ltBrakeQty);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
                             if (this.strOpt[63]) {
-                                myCommand = this.BomCommand(D, "L.T. DISK BRAKE (TEMPORITI MAKE) ", this.strRate[37], amt);
+                                myCommand = this.BomCommand(srNo, "L.T. DISK BRAKE (TEMPORITI MAKE) ", this.strRate[37], ltBrakeQty);
                                 myCommand.ExecuteNonQuery();
-                                D = (D + 1);
+                                srNo = (srNo + 1);
                             }
                             else {
                                 if ((this.strOpt[32] 
                                             && (this.strOpt[20] == false))) {
-                                    myCommand = this.BomCommand(D, "L.T. INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[37], amt);
+                                    myCommand = this.BomCommand(srNo, "L.T. INBUILT DISC BRAKE (PETHE ADDED) ", this.strRate[37], ltBrakeQty);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                                 else {
                                     // When none of the priced brake options apply, the rate is
                                     // written as 0 and only the count is kept.
-                                    myCommand = this.BomCommand(D, "L.T. INBUILT DISC BRAKE  ", 0, amt);
+                                    myCommand = this.BomCommand(srNo, "L.T. INBUILT DISC BRAKE  ", 0, ltBrakeQty);
                                     myCommand.ExecuteNonQuery();
-                                    D = (D + 1);
+                                    srNo = (srNo + 1);
                                 }
                             }
                         }
                     }
                 }
-                myCommand = this.BomCommand(D, "ROPE DRUM WITH ASSL. DIA " + this.strOther[41] + " mm ", this.strRate[34], 1);
+                myCommand = this.BomCommand(srNo, "ROPE DRUM WITH ASSL. DIA " + this.strOther[41] + " mm ", this.strRate[34], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, "AUX ROPE DRUM WITH ASSL. DIA " + this.strOther[80] + " mm ", this.strRate[69], 1);
+                    myCommand = this.BomCommand(srNo, "AUX ROPE DRUM WITH ASSL. DIA " + this.strOther[80] + " mm ", this.strRate[69], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // When strOpt[66] is off and the area text exactly equals "FLP (II A/IIB)", the
                 // first panel label is used. The comparison is ordinal and case-sensitive.
                 if (((this.strOpt[66] == false) 
                             && (this.strOther[11] == "FLP (II A/IIB)"))) {
-                    myCommand = this.BomCommand(D, "CONTROL PANEL (SUDHIR) ", this.strRate[8], 1);
+                    myCommand = this.BomCommand(srNo, "CONTROL PANEL (SUDHIR) ", this.strRate[8], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 else {
                     if (this.strOpt[46]) {
-                        myCommand = this.BomCommand(D, "CONTROL PANEL (WITH MPCB)(BALIGA) ", this.strRate[8], 1);
+                        myCommand = this.BomCommand(srNo, "CONTROL PANEL (WITH MPCB)(BALIGA) ", this.strRate[8], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[69]) {
-                            myCommand = this.BomCommand(D, "CONTROL PANEL (STAHL) ", this.strRate[8], 1);
+                            myCommand = this.BomCommand(srNo, "CONTROL PANEL (STAHL) ", this.strRate[8], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
-                            myCommand = this.BomCommand(D, "CONTROL PANEL (BALIGA) ", this.strRate[8], 1);
+                            myCommand = this.BomCommand(srNo, "CONTROL PANEL (BALIGA) ", this.strRate[8], 1);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                     }
                 }
                 // The C.T. wheel count is fixed at 4. The L.T. wheel count comes from
                 // strOther[93], which holds the wheel-count text.
-                myCommand = this.BomCommand(D, "C.T. WHEEL ASSEMBLY DIA " + this.TXT_CT_WHEEL_DIA.Text + " mm", this.strRate[23], 4);
+                myCommand = this.BomCommand(srNo, "C.T. WHEEL ASSEMBLY DIA " + this.TXT_CT_WHEEL_DIA.Text + " mm", this.strRate[23], 4);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
-                myCommand = this.BomCommand(D, "L.T. WHEEL ASSL. DIA " + this.strOther[38] + " mm", this.strRate[31], this.strOther[93]);
+                srNo = (srNo + 1);
+                myCommand = this.BomCommand(srNo, "L.T. WHEEL ASSL. DIA " + this.strOther[38] + " mm", this.strRate[31], this.strOther[93]);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 // strOpt[42] adds "(Intr. Safe)" to every limit switch label.
                 if (this.strOpt[42]) {
-                    myCommand = this.BomCommand(D, "HOIST LIMIT SWITCH (ROTARY+ GRAVITY) (Intr. Safe) ", this.strRate[2], 1);
+                    myCommand = this.BomCommand(srNo, "HOIST LIMIT SWITCH (ROTARY+ GRAVITY) (Intr. Safe) ", this.strRate[2], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 else {
-                    myCommand = this.BomCommand(D, "HOIST LIMIT SWITCH (ROTARY+ GRAVITY)(LEVER TYPE)", this.strRate[2], 1);
+                    myCommand = this.BomCommand(srNo, "HOIST LIMIT SWITCH (ROTARY+ GRAVITY)(LEVER TYPE)", this.strRate[2], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
                     if (this.strOpt[42]) {
-                        myCommand = this.BomCommand(D, "AUX LIMIT SWITCH (ROTARY+ GRAVITY) (Intr. Safe) ", this.strRate[71], 1);
+                        myCommand = this.BomCommand(srNo, "AUX LIMIT SWITCH (ROTARY+ GRAVITY) (Intr. Safe) ", this.strRate[71], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "AUX LIMIT SWITCH (ROTARY+ GRAVITY)", this.strRate[71], 1);
+                        myCommand = this.BomCommand(srNo, "AUX LIMIT SWITCH (ROTARY+ GRAVITY)", this.strRate[71], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
                 if (!this.strOpt[68]) {
                     if (this.strOpt[42]) {
-                        myCommand = this.BomCommand(D, "C.T. LIMIT SWITCH (LEVER TYPE) (Intr. Safe) ", this.strRate[3], 1);
+                        myCommand = this.BomCommand(srNo, "C.T. LIMIT SWITCH (LEVER TYPE) (Intr. Safe) ", this.strRate[3], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "C.T. LIMIT SWITCH (LEVER TYPE)", this.strRate[3], 1);
+                        myCommand = this.BomCommand(srNo, "C.T. LIMIT SWITCH (LEVER TYPE)", this.strRate[3], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
                 if (!this.strOpt[67]) {
                     if (this.strOpt[42]) {
-                        myCommand = this.BomCommand(D, "L.T. LIMIT SWITCH (LEVER TYPE) (Intr. Safe) ", this.strRate[4], 1);
+                        myCommand = this.BomCommand(srNo, "L.T. LIMIT SWITCH (LEVER TYPE) (Intr. Safe) ", this.strRate[4], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "L.T. LIMIT SWITCH (LEVER TYPE)", this.strRate[4], 1);
+                        myCommand = this.BomCommand(srNo, "L.T. LIMIT SWITCH (LEVER TYPE)", this.strRate[4], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
                 // The hook block label starts with the capacity text in strOther[5]; the aux hook
                 // block uses strOther[8].
-                myCommand = this.BomCommand(D, this.strOther[5] + "-TON HOOK BLOCK ASSEMBLY", this.strRate[30], 1);
+                myCommand = this.BomCommand(srNo, this.strOther[5] + "-TON HOOK BLOCK ASSEMBLY", this.strRate[30], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, this.strOther[8] + "-TON AUX HOOK BLOCK ASSEMBLY", this.strRate[67], 1);
+                    myCommand = this.BomCommand(srNo, this.strOther[8] + "-TON AUX HOOK BLOCK ASSEMBLY", this.strRate[67], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
-                myCommand = this.BomCommand(D, "WIRE ROPE 6X36 fmc , " + this.strOther[28] + " mm  DIA (GALVANISED)", this.strRate[24], 1);
+                myCommand = this.BomCommand(srNo, "WIRE ROPE 6X36 fmc , " + this.strOther[28] + " mm  DIA (GALVANISED)", this.strRate[24], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, "AUX WIRE ROPE 6X36 fmc , " + this.strOther[81] + " mm  DIA (GALVANISED) ", this.strRate[70], 1);
+                    myCommand = this.BomCommand(srNo, "AUX WIRE ROPE 6X36 fmc , " + this.strOther[81] + " mm  DIA (GALVANISED) ", this.strRate[70], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // The pendant track is added only when its rate is greater than zero.
                 if (this.strOpt[13]) {
                     if (this.strOpt[41]) {
-                        myCommand = this.BomCommand(D, "PENDANT PUSH BUTTON (Intr. Safe)", this.strRate[10], 1);
+                        myCommand = this.BomCommand(srNo, "PENDANT PUSH BUTTON (Intr. Safe)", this.strRate[10], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "PENDANT PUSH BUTTON", this.strRate[10], 1);
+                        myCommand = this.BomCommand(srNo, "PENDANT PUSH BUTTON", this.strRate[10], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     if ((System.Convert.ToDouble(this.strRate[55]) > 0)) {
-                        myCommand = this.BomCommand(D, "PENDANT TRACK", this.strRate[55], 1);
+                        myCommand = this.BomCommand(srNo, "PENDANT TRACK", this.strRate[55], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
                 if (this.strOpt[14]) {
                     if (((this.strOther[12] == "2") 
                                 && this.strOpt[11])) {
-                        myCommand = this.BomCommand(D, "RADIO REMOTE  (HBC)", this.strRate[9], 1);
+                        myCommand = this.BomCommand(srNo, "RADIO REMOTE  (HBC)", this.strRate[9], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "RADIO REMOTE  (IKUZU)", this.strRate[9], 1);
+                        myCommand = this.BomCommand(srNo, "RADIO REMOTE  (IKUZU)", this.strRate[9], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
-                myCommand = this.BomCommand(D, "UPPER BLOCK BRACKET WITH ASSL. + PIN", this.strRate[39], 1);
+                myCommand = this.BomCommand(srNo, "UPPER BLOCK BRACKET WITH ASSL. + PIN", this.strRate[39], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strOther[8]) > 0)) {
-                    myCommand = this.BomCommand(D, "AUX UPPER BLOCK BRACKET WITH ASSL. + PIN", this.strRate[68], 1);
+                    myCommand = this.BomCommand(srNo, "AUX UPPER BLOCK BRACKET WITH ASSL. + PIN", this.strRate[68], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (this.strOpt[6]) {
-                    myCommand = this.BomCommand(D, "HOISTING PLANETARY GEARBOX", this.strRate[44], 1);
+                    myCommand = this.BomCommand(srNo, "HOISTING PLANETARY GEARBOX", this.strRate[44], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "HOISTING MICRO MOTOR    , 6 P", this.strRate[42], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "HOISTING MICRO MOTOR    , 6 P", this.strRate[42], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "HOISTING PLANETARY BRAKE 18 Kgs DIA " + this.strOther[49] + "mm", this.strRate[43], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "HOISTING PLANETARY BRAKE 18 Kgs DIA " + this.strOther[49] + "mm", this.strRate[43], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if ((this.strOpt[7] 
                             && (System.Convert.ToDouble(this.strOther[8]) > 0))) {
-                    myCommand = this.BomCommand(D, "AUX PLANETARY GEARBOX", this.strRate[74], 1);
+                    myCommand = this.BomCommand(srNo, "AUX PLANETARY GEARBOX", this.strRate[74], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "AUX MICRO MOTOR    , 6 P", this.strRate[72], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "AUX MICRO MOTOR    , 6 P", this.strRate[72], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "AUX PLANETARY BRAKE 18 Kgs DIA " + this.strOther[88] + "mm", this.strRate[73], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "AUX PLANETARY BRAKE 18 Kgs DIA " + this.strOther[88] + "mm", this.strRate[73], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (this.strOpt[8]) {
-                    myCommand = this.BomCommand(D, "C.T. PLANETARY GEARBOX", this.strRate[47], 1);
+                    myCommand = this.BomCommand(srNo, "C.T. PLANETARY GEARBOX", this.strRate[47], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "C.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P", this.strRate[45], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "C.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P", this.strRate[45], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "C.T. PLANETARY BRAKE 18 Kgs DIA " + this.strOther[50] + "mm", this.strRate[46], 1);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "C.T. PLANETARY BRAKE 18 Kgs DIA " + this.strOther[50] + "mm", this.strRate[46], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
-                // newRowNumber stays 0 unless strOpt[9] is set, in which case it is 1 or 2 by
+                // ltPlanetaryQty stays 0 unless strOpt[9] is set, in which case it is 1 or 2 by
                 // strOpt[5]. The L.T. shaft line at line 1082 reuses it as its quantity, so that
                 // line's quantity is 0 when strOpt[9] is off.
-                newRowNumber = 0;
+                ltPlanetaryQty = 0;
                 if (this.strOpt[9]) {
                     if (this.strOpt[5]) {
-                        newRowNumber = 1;
+                        ltPlanetaryQty = 1;
                     }
                     else {
-                        newRowNumber = 2;
+                        ltPlanetaryQty = 2;
                     }
-                    myCommand = this.BomCommand(D, "L.T. PLANETARY GEARBOX", this.strRate[54], newRowNumber);
+                    myCommand = this.BomCommand(srNo, "L.T. PLANETARY GEARBOX", this.strRate[54], ltPlanetaryQty);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "L.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P", this.strRate[48], newRowNumber);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "L.T. MICRO MOTOR 0.37 Kw/0.5 HP , 6 P", this.strRate[48], ltPlanetaryQty);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
-                    myCommand = this.BomCommand(D, "L.T. PLANETARY BRAKE 18 Kgs DIA 160 mm", this.strRate[49], newRowNumber);
+                    srNo = (srNo + 1);
+                    myCommand = this.BomCommand(srNo, "L.T. PLANETARY BRAKE 18 Kgs DIA 160 mm", this.strRate[49], ltPlanetaryQty);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // The buffer count is fixed at 8.
-                myCommand = this.BomCommand(D, "BUFFER", this.strRate[35], 8);
+                myCommand = this.BomCommand(srNo, "BUFFER", this.strRate[35], 8);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if (this.strOpt[35]) {
-                    myCommand = this.BomCommand(D, "C.T. POWER SUPPLY ( TRAILING CABLE WITH GLAND)", this.strRate[5], 1);
+                    myCommand = this.BomCommand(srNo, "C.T. POWER SUPPLY ( TRAILING CABLE WITH GLAND)", this.strRate[5], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 else {
-                    myCommand = this.BomCommand(D, "C.T. POWER SUPPLY (DRAG CHAIN)", this.strRate[5], 1);
+                    myCommand = this.BomCommand(srNo, "C.T. POWER SUPPLY (DRAG CHAIN)", this.strRate[5], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
-                myCommand = this.BomCommand(D, "JUNCTION BOX", this.strRate[7], 1);
+                myCommand = this.BomCommand(srNo, "JUNCTION BOX", this.strRate[7], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
-                myCommand = this.BomCommand(D, "C.T. RAIL ( " + this.strOther[34] + " ) ASSLY.", this.strRate[22], 2);
+                srNo = (srNo + 1);
+                myCommand = this.BomCommand(srNo, "C.T. RAIL ( " + this.strOther[34] + " ) ASSLY.", this.strRate[22], 2);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
-                myCommand = this.BomCommand(D, "SWITCH SOCKET", this.strRate[12], 1);
+                srNo = (srNo + 1);
+                myCommand = this.BomCommand(srNo, "SWITCH SOCKET", this.strRate[12], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 // LED lights take their wattage text from strOther[94]. Other lamp types use 250 W
                 // or 400 W depending on strOpt[4]. The quantity comes from strOther[10].
                 if (this.strOpt[2]) {
                     if ((this.strOther[13] == "LED")) {
-                        myCommand = this.BomCommand(D, "U.B. LIGHT (" + this.strOther[94] + " /" + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
+                        myCommand = this.BomCommand(srNo, "U.B. LIGHT (" + this.strOther[94] + " /" + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
                         if (this.strOpt[4]) {
-                            myCommand = this.BomCommand(D, "U.B. LIGHT (250 W / " + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
+                            myCommand = this.BomCommand(srNo, "U.B. LIGHT (250 W / " + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                         else {
-                            myCommand = this.BomCommand(D, "U.B. LIGHT (400 W / " + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
+                            myCommand = this.BomCommand(srNo, "U.B. LIGHT (400 W / " + this.strOther[13] + ")", this.strRate[11], this.strOther[10]);
                             myCommand.ExecuteNonQuery();
-                            D = (D + 1);
+                            srNo = (srNo + 1);
                         }
                     }
                 }
@@ -1150,72 +1150,72 @@ namespace PRIDATIX
                 // open.
                 if ((System.Convert.ToDouble(this.strRate[77]) != 0)) {
                     if (this.strOpt[65]) {
-                        myCommand = this.BomCommand(D, "CABIN (OPEN)", this.strRate[77], 1);
+                        myCommand = this.BomCommand(srNo, "CABIN (OPEN)", this.strRate[77], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                     else {
-                        myCommand = this.BomCommand(D, "CABIN (CLOSED)", this.strRate[77], 1);
+                        myCommand = this.BomCommand(srNo, "CABIN (CLOSED)", this.strRate[77], 1);
                         myCommand.ExecuteNonQuery();
-                        D = (D + 1);
+                        srNo = (srNo + 1);
                     }
                 }
                 // A one-side-short platform has quantity 1, and both sides full has quantity 2.
                 if (this.strOpt[1]) {
-                    myCommand = this.BomCommand(D, "PLATFORM ONE SIDE SHORT ONE SIDE FULL ( " + this.strOther[57] + "mm) WITH HAND RAILING , WT=" + this.strOther[71] + " KG", this.strRate[20], 1);
+                    myCommand = this.BomCommand(srNo, "PLATFORM ONE SIDE SHORT ONE SIDE FULL ( " + this.strOther[57] + "mm) WITH HAND RAILING , WT=" + this.strOther[71] + " KG", this.strRate[20], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 else {
-                    myCommand = this.BomCommand(D, "PLATFORM BOTH SIDE FULL ( " + this.strOther[57] + " mm) WITH HAND RAILING, WT=" + this.strOther[71] + " KG", this.strRate[20], 2);
+                    myCommand = this.BomCommand(srNo, "PLATFORM BOTH SIDE FULL ( " + this.strOther[57] + " mm) WITH HAND RAILING, WT=" + this.strOther[71] + " KG", this.strRate[20], 2);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if ((System.Convert.ToDouble(this.strRate[21]) != 0)) {
-                    myCommand = this.BomCommand(D, "L.T. SHAFT ASSLY.", this.strRate[21], newRowNumber);
+                    myCommand = this.BomCommand(srNo, "L.T. SHAFT ASSLY.", this.strRate[21], ltPlanetaryQty);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (this.strOpt[68]) {
                     // This takes its rate straight from the text box, not from strRate, so it is
                     // not kept in the arrays passed to the next form.
-                    myCommand = this.BomCommand(D, "C.T. HAND OPERATED  ASSL.", this.TXTCTHANDCHAIN.Text, 1);
+                    myCommand = this.BomCommand(srNo, "C.T. HAND OPERATED  ASSL.", this.TXTCTHANDCHAIN.Text, 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if (this.strOpt[67]) {
-                    myCommand = this.BomCommand(D, "L.T. HAND OPERATED  ASSL.", this.TXTLTHAND.Text, 1);
+                    myCommand = this.BomCommand(srNo, "L.T. HAND OPERATED  ASSL.", this.TXTLTHAND.Text, 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // The per-ton figure is the fabrication rate divided by the crane weight, for
                 // example 50000 / 10 gives 5000. This is a double division, so a weight of 0
                 // prints Infinity or NaN instead of throwing an exception.
-                myCommand = this.BomCommand(D, "OTHER FABRICATION (" + (System.Convert.ToDouble(this.strRate[41]) / System.Convert.ToDouble(this.strOther[37])) + "/ TON OF CRANE WT )  ", this.strRate[41], 1);
+                myCommand = this.BomCommand(srNo, "OTHER FABRICATION (" + (System.Convert.ToDouble(this.strRate[41]) / System.Convert.ToDouble(this.strOther[37])) + "/ TON OF CRANE WT )  ", this.strRate[41], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 // The label says 3%, but the rate is taken as entered in strRate[51] and is not
                 // computed here.
-                myCommand = this.BomCommand(D, "HARDWARE (3% OF TOTAL COST ) ", this.strRate[51], 1);
+                myCommand = this.BomCommand(srNo, "HARDWARE (3% OF TOTAL COST ) ", this.strRate[51], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strRate[75]) != 0)) {
-                    myCommand = this.BomCommand(D, "EXTRA FOR ATEX CERTIFICATION  ", this.strRate[75], 1);
+                    myCommand = this.BomCommand(srNo, "EXTRA FOR ATEX CERTIFICATION  ", this.strRate[75], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 if ((System.Convert.ToDouble(this.strRate[76]) != 0)) {
-                    myCommand = this.BomCommand(D, "G/B INPUT SHAFT MODIFICATION ", this.strRate[76], 1);
+                    myCommand = this.BomCommand(srNo, "G/B INPUT SHAFT MODIFICATION ", this.strRate[76], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
-                myCommand = this.BomCommand(D, "LABOUR CHARGES FOR ASSEMBLY WORK ( 4000/TON OF CRANE WT ) ", this.strRate[29], 1);
+                myCommand = this.BomCommand(srNo, "LABOUR CHARGES FOR ASSEMBLY WORK ( 4000/TON OF CRANE WT ) ", this.strRate[29], 1);
                 myCommand.ExecuteNonQuery();
-                D = (D + 1);
+                srNo = (srNo + 1);
                 if ((System.Convert.ToDouble(this.strRate[80]) > 0)) {
-                    myCommand = this.BomCommand(D, "SPLICE PLATE ", this.strRate[80], 1);
+                    myCommand = this.BomCommand(srNo, "SPLICE PLATE ", this.strRate[80], 1);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 strlab = "";
                 if (this.strOpt[12]) {
@@ -1226,14 +1226,14 @@ namespace PRIDATIX
                 }
                 if (this.strOpt[34]) {
                     // The painting line is written with quantity 0, unlike the other priced items.
-                    myCommand = this.BomCommand(D, strlab + " (SPECIAL) ", this.strRate[32], 0);
+                    myCommand = this.BomCommand(srNo, strlab + " (SPECIAL) ", this.strRate[32], 0);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 else {
-                    myCommand = this.BomCommand(D, strlab + " ", this.strRate[32], 0);
+                    myCommand = this.BomCommand(srNo, strlab + " ", this.strRate[32], 0);
                     myCommand.ExecuteNonQuery();
-                    D = (D + 1);
+                    srNo = (srNo + 1);
                 }
                 // The same array instances are passed on, so changes the next form makes to them
                 // are visible through this form's fields too.
