@@ -749,21 +749,21 @@ namespace PRIDATIX
 				}
 				if (Convert.ToDouble(this.strOther[8]) > 0.0)
 				{
-					double mkw = Math.Round(this.AUX_MKW * 975.0 * 2.0 * Convert.ToDouble(this.TXT_AMBTEMP_CONST.Text) / 960.0, 2);
-					this.TXT_AUX_BRAKE_DIA.Text = DataClass.MAIN_BRAKE_DIA1(true, false, false, false, this.strOther[11], mkw, Convert.ToDouble(this.strOther[8])).ToString();
+					double auxBrakeTorque = Math.Round(this.AUX_MKW * 975.0 * 2.0 * Convert.ToDouble(this.TXT_AMBTEMP_CONST.Text) / 960.0, 2);
+					this.TXT_AUX_BRAKE_DIA.Text = DataClass.MAIN_BRAKE_DIA1(true, false, false, false, this.strOther[11], auxBrakeTorque, Convert.ToDouble(this.strOther[8])).ToString();
 					if (this.strOpt[27])
 					{
-						this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(Convert.ToDouble(this.TXT_AUX_BRAKE_DIA.Text), true, false, false, false, this.strOther[11], mkw, Convert.ToDouble(this.strOther[8]), false) * Convert.ToDouble(this.strOther[76]));
+						this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(Convert.ToDouble(this.TXT_AUX_BRAKE_DIA.Text), true, false, false, false, this.strOther[11], auxBrakeTorque, Convert.ToDouble(this.strOther[8]), false) * Convert.ToDouble(this.strOther[76]));
 					}
 					else if (this.strOpt[28] && !this.strOpt[18] && !this.strOpt[59])
 					{
 						if (this.strOther[76] == "2")
 						{
-							this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(0.0, false, true, false, false, this.strOther[11], mkw, Convert.ToDouble(this.strOther[8]), this.strOpt[10]) * 1.25);
+							this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(0.0, false, true, false, false, this.strOther[11], auxBrakeTorque, Convert.ToDouble(this.strOther[8]), this.strOpt[10]) * 1.25);
 						}
 						else
 						{
-							this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(0.0, false, true, false, false, this.strOther[11], mkw, Convert.ToDouble(this.strOther[8]), this.strOpt[10]) * Convert.ToDouble(this.strOther[76]));
+							this.TXT_AUX_BRAKE_COST.Text = Convert.ToString(DataClass.MAIN_BRAKE_COST(0.0, false, true, false, false, this.strOther[11], auxBrakeTorque, Convert.ToDouble(this.strOther[8]), this.strOpt[10]) * Convert.ToDouble(this.strOther[76]));
 						}
 					}
 					else if (this.strOpt[59])
