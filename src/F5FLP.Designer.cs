@@ -148,65 +148,63 @@ namespace PRIDATIX
 				else
 				{
 					this.TXTPOWERSUPPLY.Text = DataClass.CABLE_PENDANT(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[6]), "FLP").ToString();
-					string txtpowersupply = this.TXTPOWERSUPPLY.Text;
-					this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(txtpowersupply) + DataClass.CABLE_PANEL_TO_CRAB(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[4]), "FLP"));
-					string txtpowersupply2 = this.TXTPOWERSUPPLY.Text;
-					this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(txtpowersupply2) + DataClass.CABLE_TPN(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[6]), Convert.ToDouble(this.strOther[7]), "FLP", 5.0));
-					if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 10.0)
+					this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + DataClass.CABLE_PANEL_TO_CRAB(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[4]), "FLP"));
+					this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + DataClass.CABLE_TPN(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[6]), Convert.ToDouble(this.strOther[7]), "FLP", 5.0));
+					if (Convert.ToDouble(this.strOther[5]) <= 10.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 4000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 10.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 12.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 10.0 && Convert.ToDouble(this.strOther[5]) <= 12.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 6000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 12.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 15.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 12.0 && Convert.ToDouble(this.strOther[5]) <= 15.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 7500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 15.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 20.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 15.0 && Convert.ToDouble(this.strOther[5]) <= 20.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 9500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 20.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 25.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 20.0 && Convert.ToDouble(this.strOther[5]) <= 25.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 11500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 25.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 30.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 25.0 && Convert.ToDouble(this.strOther[5]) <= 30.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 18000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 30.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 35.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 30.0 && Convert.ToDouble(this.strOther[5]) <= 35.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 24000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 35.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 40.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 35.0 && Convert.ToDouble(this.strOther[5]) <= 40.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 30000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) > 40.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 50.0)
+					else if (Convert.ToDouble(this.strOther[5]) > 40.0 && Convert.ToDouble(this.strOther[5]) <= 50.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 33000.0);
 					}
-					if (Convert.ToDouble(Convert.ToDouble(this.strOther[6])) >= 16.0)
+					if (Convert.ToDouble(this.strOther[6]) >= 16.0)
 					{
 						this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) - 2000.0);
 					}
 					if (this.AUX)
 					{
-						if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 30.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[8])) <= 5.0)
+						if (Convert.ToDouble(this.strOther[5]) <= 30.0 && Convert.ToDouble(this.strOther[8]) <= 5.0)
 						{
 							this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 10500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 30.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[8])) <= 10.0)
+						else if (Convert.ToDouble(this.strOther[5]) <= 30.0 && Convert.ToDouble(this.strOther[8]) <= 10.0)
 						{
 							this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 13500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 50.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[8])) <= 5.0)
+						else if (Convert.ToDouble(this.strOther[5]) <= 50.0 && Convert.ToDouble(this.strOther[8]) <= 5.0)
 						{
 							this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 11500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(this.strOther[5])) <= 50.0 && Convert.ToDouble(Convert.ToDouble(this.strOther[8])) <= 10.0)
+						else if (Convert.ToDouble(this.strOther[5]) <= 50.0 && Convert.ToDouble(this.strOther[8]) <= 10.0)
 						{
 							this.TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(this.TXTPOWERSUPPLY.Text) + 14500.0);
 						}
@@ -622,7 +620,7 @@ namespace PRIDATIX
 				this.TXT_CT_WHEEL_COST.Text = Convert.ToString(DataClass.LT_WHEEL_COST(Convert.ToDouble(this.TXT_CT_WHEEL_DIA.Text), "FLP", this.strOther[75]));
 				if (this.strOpt[69] && this.strOther[5] == "20")
 				{
-					this.TXT_CT_WHEEL_COST.Text = Convert.ToString("40000");
+					this.TXT_CT_WHEEL_COST.Text = "40000";
 				}
 				this.TXT_WIRE_ROPE_COST.Text = DataClass.WIRE_ROPE_COST(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[6]), Convert.ToDouble(this.strOther[15]), Convert.ToDouble(this.strOther[14]), Convert.ToDouble(this.strOther[28]), this.strOther[16], "FLP").ToString();
 				if (Convert.ToDouble(this.strOther[8]) > 0.0)
@@ -678,7 +676,7 @@ namespace PRIDATIX
 				this.TXTLTWHEEL_COST.Text = Convert.ToString(DataClass.LTWHEEL(Convert.ToDouble(this.TXTLTWHEEL_DIA.Text), "FLP", Convert.ToDouble(this.TXTNOSWHEEL.Text), this.strOther[75]));
 				if (this.strOpt[69] && this.strOther[5] == "20")
 				{
-					this.TXTLTWHEEL_COST.Text = Convert.ToString(120000);
+					this.TXTLTWHEEL_COST.Text = "120000";
 				}
 				this.TXT_PAINT.Text = DataClass.CRANE_PAINTING(Convert.ToDouble(this.strOther[5]), Convert.ToDouble(this.strOther[4]), Convert.ToDouble(this.strOther[8]), this.strOpt[34], this.strOther[31], "FLP", Convert.ToDouble(this.strOther[6]), Convert.ToDouble(this.strOther[14])).ToString();
 				if (this.strOpt[12] || this.strOpt[69])

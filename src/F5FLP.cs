@@ -246,7 +246,7 @@ namespace PRIDATIX
 
             // Crab and rope weights are converted from kilograms by dividing by 1000 before they
             // are added to the capacity.
-            CTKW = Math.Round((Convert.ToDouble(strOther[5]) + Convert.ToDouble(Convert.ToDouble(TXTCRAB_WT.Text) / 1000) + Convert.ToDouble( Convert.ToDouble(TXT_ROPE_WT.Text) / 1000)) * Convert.ToDouble(strOther[17]) * 1 * LTCDF / 10398.9 * LTCONST, 2);
+            CTKW = Math.Round((Convert.ToDouble(strOther[5]) + Convert.ToDouble(TXTCRAB_WT.Text) / 1000 + Convert.ToDouble(TXT_ROPE_WT.Text) / 1000) * Convert.ToDouble(strOther[17]) * 1 * LTCDF / 10398.9 * LTCONST, 2);
             CTKW = Math.Round(CTKW / Convert.ToDouble(TXT_AMBTEMP_CONST.Text),2);
             // Dividing by 0.90 raises the figure by about 11%. For example, 9.00 becomes 10.00.
             CTKW = Math.Round(CTKW / 0.90,2);
@@ -255,10 +255,10 @@ namespace PRIDATIX
             // The cross-travel power and its motor rating are written back into strOther[20] and
             // strOther[56]. Any later reads of those entries see these values.
             strOther[20] = CTKW.ToString();
-            textBox7.Text = Convert.ToString(strOther[20]);
-            textBox3.Text = Convert.ToString(strOther[20]);
+            textBox7.Text = strOther[20];
+            textBox3.Text = strOther[20];
             strOther[56] = D.MOTOR_KW(strOther[11], strOther[19], strOther[16], 6, Convert.ToDouble(strOther[20])).ToString();
-            textBox1.Text = Convert.ToString(strOther[56]);
+            textBox1.Text = strOther[56];
 
             LTCDF = D.CT_CDF(strOther[16]);
             // LTCONST is rebuilt from the long-travel speed in strOther[18]. Without this step,

@@ -134,7 +134,7 @@ namespace PRIDATIX
 
             ParamDiscrete = new ParameterDiscreteValue();
             // Takes strOther[54] as a percentage of strRate[53], e.g. 200000 at 2.5 gives 5000.
-            ParamDiscrete.Value = Convert.ToDouble(Convert.ToDouble(strRate[53]) * Convert.ToDouble(strOther[54]) / 100);
+            ParamDiscrete.Value = Convert.ToDouble(strRate[53]) * Convert.ToDouble(strOther[54]) / 100;
 
 
             paramField.CurrentValues.Add(ParamDiscrete);
@@ -148,7 +148,7 @@ namespace PRIDATIX
             ParamDiscrete = new ParameterDiscreteValue();
             // Uses the same divisor as LTR, so it fails the same way when strOther[7] is zero or
             // blank.
-            ParamDiscrete.Value = Convert.ToDouble(Convert.ToDouble(strRate[27]) / Convert.ToDouble(strOther[7]));
+            ParamDiscrete.Value = Convert.ToDouble(strRate[27]) / Convert.ToDouble(strOther[7]);
 
 
 
@@ -393,7 +393,7 @@ namespace PRIDATIX
             paramField.Name = "T21";
 
             ParamDiscrete = new ParameterDiscreteValue();
-            ParamDiscrete.Value = Convert.ToString(strOther[91]);
+            ParamDiscrete.Value = strOther[91];
 
 
 
