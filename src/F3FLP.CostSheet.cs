@@ -41,7 +41,7 @@ public partial class F3FLP : System.Windows.Forms.Form
 
 		label3.Text= " DOUBLE GIRDER   CRANE  DUTY CLASS-(" + strOther[16] + ")";
 		// strOther[59] is shown as stored, without parsing, so any text there is accepted.
-		TTAmbTemp.Text=strOther[59];
+		TXTCUSTOMER.Text=strOther[59];
 		
 		MyTextBox = new TextBox();
 		

@@ -16,7 +16,7 @@ namespace PRIDATIX
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.TTAmbTemp = new System.Windows.Forms.TextBox();
+            this.TXTCUSTOMER = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.button1 = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -45,13 +45,13 @@ namespace PRIDATIX
             this.label1.TabIndex = 2;
             this.label1.Text = "CUSTOMER";
             // 
-            // TTAmbTemp
+            // TXTCUSTOMER
             // 
-            this.TTAmbTemp.Location = new System.Drawing.Point(150, 57);
-            this.TTAmbTemp.Name = "TTAmbTemp";
-            this.TTAmbTemp.Size = new System.Drawing.Size(514, 20);
-            this.TTAmbTemp.TabIndex = 3;
-            this.TTAmbTemp.Text = "";
+            this.TXTCUSTOMER.Location = new System.Drawing.Point(150, 57);
+            this.TXTCUSTOMER.Name = "TXTCUSTOMER";
+            this.TXTCUSTOMER.Size = new System.Drawing.Size(514, 20);
+            this.TXTCUSTOMER.TabIndex = 3;
+            this.TXTCUSTOMER.Text = "";
             // 
             // panel1
             // 
@@ -79,7 +79,7 @@ namespace PRIDATIX
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.TTAmbTemp);
+            this.Controls.Add(this.TXTCUSTOMER);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.button1);
             this.Name = "F3FLP";

@@ -11,7 +11,7 @@ namespace PRIDATIX
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox TTAmbTemp;
+        private System.Windows.Forms.TextBox TXTCUSTOMER;
         private System.Windows.Forms.Panel panel1;
         /// <summary>
         /// These 100-slot arrays are used only when the parameterless constructor runs.
