@@ -132,44 +132,44 @@ namespace PRIDATIX
 					TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + D.CABLE_PANEL_TO_CRAB(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[4]), "SAFE"));
 
 					TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + D.CABLE_TPN(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[7]), "SAFE", 5));
-					if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 10)
+					if (Convert.ToDouble(strOther[5]) <= 10)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 4000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 10 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 12)
+					else if (Convert.ToDouble(strOther[5]) > 10 && Convert.ToDouble(strOther[5]) <= 12)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 6000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 12 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 15)
+					else if (Convert.ToDouble(strOther[5]) > 12 && Convert.ToDouble(strOther[5]) <= 15)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 7500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 15 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 20)
+					else if (Convert.ToDouble(strOther[5]) > 15 && Convert.ToDouble(strOther[5]) <= 20)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 9500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 20 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 25)
+					else if (Convert.ToDouble(strOther[5]) > 20 && Convert.ToDouble(strOther[5]) <= 25)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 11500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 25 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30)
+					else if (Convert.ToDouble(strOther[5]) > 25 && Convert.ToDouble(strOther[5]) <= 30)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 18000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 30 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 35)
+					else if (Convert.ToDouble(strOther[5]) > 30 && Convert.ToDouble(strOther[5]) <= 35)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 24000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 35 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 40)
+					else if (Convert.ToDouble(strOther[5]) > 35 && Convert.ToDouble(strOther[5]) <= 40)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 30000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 40 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50)
+					else if (Convert.ToDouble(strOther[5]) > 40 && Convert.ToDouble(strOther[5]) <= 50)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 33000.0);
 					}
 					// 2000 comes off whenever strOther[6] is 16 or more.
-					if (Convert.ToDouble(Convert.ToDouble(strOther[6])) >= 16)
+					if (Convert.ToDouble(strOther[6]) >= 16)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) - 2000.0);
 					}
@@ -177,19 +177,19 @@ namespace PRIDATIX
 					// none match and nothing is added.
 					if (AUX == true)
 					{
-						if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 5)
+						if (Convert.ToDouble(strOther[5]) <= 30 && Convert.ToDouble(strOther[8]) <= 5)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 10500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 10)
+						else if (Convert.ToDouble(strOther[5]) <= 30 && Convert.ToDouble(strOther[8]) <= 10)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 13500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 5)
+						else if (Convert.ToDouble(strOther[5]) <= 50 && Convert.ToDouble(strOther[8]) <= 5)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 11500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 10)
+						else if (Convert.ToDouble(strOther[5]) <= 50 && Convert.ToDouble(strOther[8]) <= 10)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 14500.0);
 						}
@@ -446,8 +446,8 @@ namespace PRIDATIX
 				}
 				if (strOpt[55] == true)
 				{
-					TXT_LT_DCEMBR.Text = Convert.ToString(D.LT_DCEM_COST(Convert.ToDouble("100")));
-					strOther[86] = D.DCEM_KGM(Convert.ToDouble("100")).ToString();
+					TXT_LT_DCEMBR.Text = Convert.ToString(D.LT_DCEM_COST(100));
+					strOther[86] = D.DCEM_KGM(100).ToString();
 				}
 				// This overrides the cost set at 429. The multiplier block at 441 then scales
 				// whichever value is present.
