@@ -695,12 +695,12 @@ namespace PRIDATIX
 				{
 					TXT_AUX_HOOKBLOCK_WT.Text = D.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[8])).ToString();
 				}
-				bool ctip55 = false;
+				bool mainInbuilt = false;
 				if (strOpt[26]==true && strOpt[58]==true)
-					ctip55 = true;
+					mainInbuilt = true;
 
 				TXT_MCOST.Text = D.MOTOR_COST(strOther[11], strOther[42], strOther[16], 6,
-							Convert.ToDouble(textBox5.Text), strOpt[21], ctip55).ToString();
+							Convert.ToDouble(textBox5.Text), strOpt[21], mainInbuilt).ToString();
 				if (strOther[21] == "IP-55")
 				{
 					TXT_MCOST.Text = Convert.ToString(Convert.ToDouble(TXT_MCOST.Text) * 1.03);
@@ -711,11 +711,11 @@ namespace PRIDATIX
 				}
 				if (Convert.ToDouble(strOther[8]) > 0)
 				{
-					bool ctip552 = false;
+					bool auxInbuilt = false;
 					if (strOpt[28] == true && strOpt[60] == true)
-						ctip552 = true;
+						auxInbuilt = true;
 					TXT_AUX_MOTOR_COST.Text = D.MOTOR_COST(strOther[11], strOther[42], strOther[16], 6,
-									Convert.ToDouble(textBox4.Text), strOpt[22], ctip552).ToString();
+									Convert.ToDouble(textBox4.Text), strOpt[22], auxInbuilt).ToString();
 					if (strOther[21] == "IP-55")
 					{
 						TXT_AUX_MOTOR_COST.Text = Convert.ToString(Convert.ToDouble(TXT_AUX_MOTOR_COST.Text) * 1.03);
