@@ -1279,8 +1279,7 @@ namespace PRIDATIX
               
 
 
-                string painting = "";
-                painting = "PAINTING ";
+                string painting = "PAINTING ";
                 if (strOpt[34] == true)
                 {
                     myCommand = BomCommand(ln, painting + " (SPECIAL) ", strRate[32], 0);
