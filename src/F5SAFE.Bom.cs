@@ -1297,8 +1297,8 @@ namespace PRIDATIX
 
                 // The arrays are passed by reference, so the next form sees the values set here
                 // and any later changes either form makes to them.
-                F3SAFE f3s21 = new F3SAFE(strdef, strOpt, strQty, strRate, strOther);
-                f3s21.Show();
+                F3SAFE costSheet = new F3SAFE(strdef, strOpt, strQty, strRate, strOther);
+                costSheet.Show();
             }
         }
     }
