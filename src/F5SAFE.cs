@@ -20,7 +20,7 @@ namespace PRIDATIX
         string[] strdef = new string[100];
         bool[] strOpt = new bool[100];
 
-        public OleDbConnection myConnection = new OleDbConnection((((("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath) + "\\") + "PRIDATIX.mdb") + ";Persist Security Info=False"));
+        public OleDbConnection myConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\PRIDATIX.mdb;Persist Security Info=False");
         DataSet ds = new DataSet();
         DataTable Dt = new DataTable();
         Color clr = Color.LimeGreen;
