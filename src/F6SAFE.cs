@@ -84,28 +84,28 @@ namespace PRIDATIX
             // strOpt[11] and strOther[12] only change the spacing of T2.
             if (this.strOpt[10])
             {
-                value2.Value = " DOUBLE GIRDER  CRANE    (DUTY CLASS -" + this.strOther[0x10] + " )";
+                value2.Value = " DOUBLE GIRDER  CRANE    (DUTY CLASS -" + this.strOther[16] + " )";
             }
             else if (this.strOpt[11] && (this.strOther[12] == "2"))
             {
-                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[0x10] + " )";
+                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
             }
             else
             {
-                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[0x10] + " )";
+                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
             }
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "LTR1";
             value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[0x23];
+            value2.Value = this.strOther[35];
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "LTR";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[0x1c]) / Convert.ToDouble(this.strOther[7]);
+            value2.Value = Convert.ToDouble(this.strRate[28]) / Convert.ToDouble(this.strOther[7]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -113,7 +113,7 @@ namespace PRIDATIX
             value2 = new ParameterDiscreteValue();
             // Packing is a percentage of the base amount, e.g. 200000 at 2.5 gives 200000 * 2.5 /
             // 100 = 5000.
-            value2.Value = Convert.ToDouble((double) ((Convert.ToDouble(this.strRate[0x35]) * Convert.ToDouble(this.strOther[0x36])) / 100.0));
+            value2.Value = Convert.ToDouble((double) ((Convert.ToDouble(this.strRate[53]) * Convert.ToDouble(this.strOther[54])) / 100.0));
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -121,31 +121,31 @@ namespace PRIDATIX
             value2 = new ParameterDiscreteValue();
             // Trailing rate uses the same divisor as LTR, so strOther[7] must be non-zero here
             // too; TRAILINGAMT below passes the undivided amount.
-            value2.Value = Convert.ToDouble((double) (Convert.ToDouble(this.strRate[0x1b]) / Convert.ToDouble(this.strOther[7])));
+            value2.Value = Convert.ToDouble((double) (Convert.ToDouble(this.strRate[27]) / Convert.ToDouble(this.strOther[7])));
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "TRAILINGAMT";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[0x1b]);
+            value2.Value = Convert.ToDouble(this.strRate[27]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T3";
             value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[0x34];
+            value2.Value = this.strOther[52];
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T4";
             value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[0x3b];
+            value2.Value = this.strOther[59];
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T5";
             value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[0x3a];
+            value2.Value = this.strOther[58];
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -157,7 +157,7 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "T7";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x2e]);
+            value2.Value = Convert.ToDouble(this.strOther[46]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -169,7 +169,7 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "T10";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[0x1c]);
+            value2.Value = Convert.ToDouble(this.strRate[28]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -187,37 +187,37 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "T14";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x2f]);
+            value2.Value = Convert.ToDouble(this.strOther[47]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T15";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x30]);
+            value2.Value = Convert.ToDouble(this.strOther[48]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T16";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x37]);
+            value2.Value = Convert.ToDouble(this.strOther[55]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T17";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x24]);
+            value2.Value = Convert.ToDouble(this.strOther[36]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T18";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x20]);
+            value2.Value = Convert.ToDouble(this.strOther[32]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T19";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[0x36]);
+            value2.Value = Convert.ToDouble(this.strOther[54]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -229,7 +229,7 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "T21";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToString(this.strOther[0x5b]);
+            value2.Value = Convert.ToString(this.strOther[91]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -237,7 +237,7 @@ namespace PRIDATIX
             value2 = new ParameterDiscreteValue();
             // Each option flag is sent as a number, true as 1.0 and false as 0.0, so the report
             // must declare these parameters as numbers, not booleans.
-            value2.Value = Convert.ToDouble(this.strOpt[0x27]);
+            value2.Value = Convert.ToDouble(this.strOpt[39]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -249,7 +249,7 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "OPT5";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOpt[0x31]);
+            value2.Value = Convert.ToDouble(this.strOpt[49]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -330,13 +330,13 @@ namespace PRIDATIX
             this.crystalReportViewer1.Name = "crystalReportViewer1";
             this.crystalReportViewer1.SelectionFormula = "";
             this.crystalReportViewer1.ShowGroupTreeButton = false;
-            this.crystalReportViewer1.Size = new Size(0x404, 0x2ad);
+            this.crystalReportViewer1.Size = new Size(1028, 685);
             this.crystalReportViewer1.TabIndex = 0;
             this.crystalReportViewer1.ViewTimeSelectionFormula = "";
             this.crystalReportViewer1.Load += new EventHandler(this.crystalReportViewer1_Load);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x404, 0x2ad);
+            base.ClientSize = new Size(1028, 685);
             base.Controls.Add(this.crystalReportViewer1);
             base.Name = "F6SAFE";
             this.Text = "PRIDATIX  CRANE  COSTING  PRINT PREVIEW";
