@@ -113,7 +113,7 @@ namespace PRIDATIX
             value2 = new ParameterDiscreteValue();
             // Packing is a percentage of the base amount, e.g. 200000 at 2.5 gives 200000 * 2.5 /
             // 100 = 5000.
-            value2.Value = Convert.ToDouble((double) ((Convert.ToDouble(this.strRate[53]) * Convert.ToDouble(this.strOther[54])) / 100.0));
+            value2.Value = (Convert.ToDouble(this.strRate[53]) * Convert.ToDouble(this.strOther[54])) / 100.0;
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -121,7 +121,7 @@ namespace PRIDATIX
             value2 = new ParameterDiscreteValue();
             // Trailing rate uses the same divisor as LTR, so strOther[7] must be non-zero here
             // too; TRAILINGAMT below passes the undivided amount.
-            value2.Value = Convert.ToDouble((double) (Convert.ToDouble(this.strRate[27]) / Convert.ToDouble(this.strOther[7])));
+            value2.Value = Convert.ToDouble(this.strRate[27]) / Convert.ToDouble(this.strOther[7]);
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
@@ -229,7 +229,7 @@ namespace PRIDATIX
             field = new ParameterField();
             field.Name = "T21";
             value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToString(this.strOther[91]);
+            value2.Value = this.strOther[91];
             field.CurrentValues.Add(value2);
             parameterFields.Add(field);
             field = new ParameterField();
