@@ -62,216 +62,216 @@ namespace PRIDATIX
             ParameterFields parameterFields = new ParameterFields();
             ParameterField field = new ParameterField();
             field.Name = "T1";
-            ParameterDiscreteValue value2 = new ParameterDiscreteValue();
+            ParameterDiscreteValue value = new ParameterDiscreteValue();
             // strOther[8] must parse as a number even when no second capacity is used, since an
             // empty or null string makes this comparison throw before any parameter is set.
             if (Convert.ToDouble(this.strOther[8]) > 0.0)
             {
                 // With a second capacity the title reads "main/second TON X lift MTRS LIFT X span
                 // M SPAN", e.g. "20/5  TON  X 10 MTRS LIFT X 15 M SPAN ".
-                value2.Value = this.strOther[5] + "/" + this.strOther[8] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
+                value.Value = this.strOther[5] + "/" + this.strOther[8] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
             }
             else
             {
-                value2.Value = this.strOther[5] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
+                value.Value = this.strOther[5] + "  TON  X " + this.strOther[6] + " MTRS LIFT X " + this.strOther[4] + " M SPAN ";
             }
-            field.CurrentValues.Add(value2);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T2";
-            value2 = new ParameterDiscreteValue();
+            value = new ParameterDiscreteValue();
             // All three branches produce the same text apart from one space, so strOpt[10],
             // strOpt[11] and strOther[12] only change the spacing of T2.
             if (this.strOpt[10])
             {
-                value2.Value = " DOUBLE GIRDER  CRANE    (DUTY CLASS -" + this.strOther[16] + " )";
+                value.Value = " DOUBLE GIRDER  CRANE    (DUTY CLASS -" + this.strOther[16] + " )";
             }
             else if (this.strOpt[11] && (this.strOther[12] == "2"))
             {
-                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
+                value.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
             }
             else
             {
-                value2.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
+                value.Value = " DOUBLE GIRDER  CRANE   (DUTY CLASS -" + this.strOther[16] + " )";
             }
-            field.CurrentValues.Add(value2);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "LTR1";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[35];
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = this.strOther[35];
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "LTR";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[28]) / Convert.ToDouble(this.strOther[7]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[28]) / Convert.ToDouble(this.strOther[7]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "PKG";
-            value2 = new ParameterDiscreteValue();
+            value = new ParameterDiscreteValue();
             // Packing is a percentage of the base amount, e.g. 200000 at 2.5 gives 200000 * 2.5 /
             // 100 = 5000.
-            value2.Value = (Convert.ToDouble(this.strRate[53]) * Convert.ToDouble(this.strOther[54])) / 100.0;
-            field.CurrentValues.Add(value2);
+            value.Value = (Convert.ToDouble(this.strRate[53]) * Convert.ToDouble(this.strOther[54])) / 100.0;
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "TRAILINGRATE";
-            value2 = new ParameterDiscreteValue();
+            value = new ParameterDiscreteValue();
             // Trailing rate uses the same divisor as LTR, so strOther[7] must be non-zero here
             // too; TRAILINGAMT below passes the undivided amount.
-            value2.Value = Convert.ToDouble(this.strRate[27]) / Convert.ToDouble(this.strOther[7]);
-            field.CurrentValues.Add(value2);
+            value.Value = Convert.ToDouble(this.strRate[27]) / Convert.ToDouble(this.strOther[7]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "TRAILINGAMT";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[27]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[27]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T3";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[52];
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = this.strOther[52];
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T4";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[59];
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = this.strOther[59];
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T5";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[58];
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = this.strOther[58];
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T6";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[40]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[40]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T7";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[46]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[46]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T8";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[1]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[1]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T10";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[28]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[28]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T12";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[13]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[13]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T13";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strRate[6]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strRate[6]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T14";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[47]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[47]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T15";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[48]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[48]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T16";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[55]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[55]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T17";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[36]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[36]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T18";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[32]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[32]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T19";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[54]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[54]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T20";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOther[90]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOther[90]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "T21";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = this.strOther[91];
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = this.strOther[91];
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "OPT3";
-            value2 = new ParameterDiscreteValue();
+            value = new ParameterDiscreteValue();
             // Each option flag is sent as a number, true as 1.0 and false as 0.0, so the report
             // must declare these parameters as numbers, not booleans.
-            value2.Value = Convert.ToDouble(this.strOpt[39]);
-            field.CurrentValues.Add(value2);
+            value.Value = Convert.ToDouble(this.strOpt[39]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "OPT4";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOpt[40]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOpt[40]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "OPT5";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOpt[49]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOpt[49]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "OPT6";
-            value2 = new ParameterDiscreteValue();
-            value2.Value = Convert.ToDouble(this.strOpt[50]);
-            field.CurrentValues.Add(value2);
+            value = new ParameterDiscreteValue();
+            value.Value = Convert.ToDouble(this.strOpt[50]);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             field = new ParameterField();
             field.Name = "OPTZONE2";
-            value2 = new ParameterDiscreteValue();
+            value = new ParameterDiscreteValue();
             // This is the same test as the middle branch for T2, but written as a boolean
             // parameter for the report to use.
             if ((this.strOther[12] == "2") && this.strOpt[11])
             {
-                value2.Value = true;
+                value.Value = true;
             }
             else
             {
-                value2.Value = false;
+                value.Value = false;
             }
-            field.CurrentValues.Add(value2);
+            field.CurrentValues.Add(value);
             parameterFields.Add(field);
             // The parameters are given to the viewer rather than to the report document, and they
             // are matched by name, so each name must exist in Report2.rpt with a matching type.
