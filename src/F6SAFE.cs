@@ -336,12 +336,12 @@ namespace PRIDATIX
             this.crystalReportViewer1.Load += new EventHandler(this.crystalReportViewer1_Load);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(1028, 685);
-            base.Controls.Add(this.crystalReportViewer1);
-            base.Name = "F6SAFE";
+            this.ClientSize = new Size(1028, 685);
+            this.Controls.Add(this.crystalReportViewer1);
+            this.Name = "F6SAFE";
             this.Text = "PRIDATIX  CRANE  COSTING  PRINT PREVIEW";
-            base.WindowState = FormWindowState.Maximized;
-            base.Load += new EventHandler(this.Form4_Load);
+            this.WindowState = FormWindowState.Maximized;
+            this.Load += new EventHandler(this.Form4_Load);
             this.ResumeLayout(false);
         }
     }
