@@ -2395,7 +2395,7 @@ namespace PRIDATIX
             this.Controls.Add(this.groupBox1);
             this.Name = "F2SAFE";
             this.Text = "SAFE AREA CRANE - SPECIFICATION";
-            this.Load += new System.EventHandler(this.F2FLP_Load);
+            this.Load += new System.EventHandler(this.F2SAFE_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox6.ResumeLayout(false);

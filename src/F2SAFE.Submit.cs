@@ -462,7 +462,7 @@ namespace PRIDATIX
 		/// The duty class is computed at load so its fields are filled before the user changes
 		/// anything.
 		/// </summary>
-		private void F2FLP_Load(object sender, System.EventArgs e)
+		private void F2SAFE_Load(object sender, System.EventArgs e)
 		{
 			this.DutyClass();
 			this.OPTELMECH.Focus();
