@@ -427,7 +427,7 @@ namespace PRIDATIX
 					TXT_CT_DCEMBR.Text = Convert.ToString(D.BRAKE_COST(Convert.ToDouble(TXT_CT_DCEMBR_DIA.Text), false, strOpt[30], true, false, strOther[11], Convert.ToDouble(strOther[5]), strOpt[10]));
 					strOther[85] = D.DCEM_KGM(Convert.ToDouble(TXT_CT_DCEMBR_DIA.Text)).ToString();
 				}
-				// This replaces any cost set at 410 when the inbuilt brake applies.
+				// This replaces any cost set above when the inbuilt brake applies.
 				if (strOpt[30] == true && strOpt[19] == false)
 				{
 					// The equation is kW × 975 × 2 × ambient constant / 960, rounded to 2 places.
@@ -449,7 +449,7 @@ namespace PRIDATIX
 					TXT_LT_DCEMBR.Text = Convert.ToString(D.LT_DCEM_COST(100));
 					strOther[86] = D.DCEM_KGM(100).ToString();
 				}
-				// This overrides the cost set at 429. The multiplier block at 441 then scales
+				// This overrides the cost set above. The multiplier block below then scales
 				// whichever value is present.
 				if (strOpt[32] == true && strOpt[20] == false)
 				{
@@ -502,7 +502,7 @@ namespace PRIDATIX
 				}
 				// The coupling count starts at 4 and grows with brakes, motor counts and the
 				// options. For example, strOther[45]=2 plus strOpt[29] with strOther[23]=2 plus
-				// strOpt[6] gives 4+1+1+1+2 = 9. It must be final before line 548 uses it.
+				// strOpt[6] gives 4+1+1+1+2 = 9. It must be final before the shaft coupling uses it.
 				CT_COUPLLING = 4;
 				if (Convert.ToDouble(strOther[45]) == 2)
 				{
@@ -748,7 +748,7 @@ namespace PRIDATIX
 						false, false, true, false, strOther[11], mkw, Convert.ToDouble(strOther[5]), strOpt[10]) * Convert.ToDouble(strOther[63]));
 					strOther[84] = D.DCEM_KGM(Convert.ToDouble(TXT_MAIN_DCEMBR_DIA.Text)).ToString();
 				}
-				// This replaces the brake cost set at 713. The later blocks at 730 and 735 can
+				// This replaces the EHT brake cost set above. The BCH and PETHE blocks below can
 				// override it again, so the last true condition decides.
 				if (strOpt[26] == true && strOpt[58] == false)
 				{
@@ -781,7 +781,7 @@ namespace PRIDATIX
 					TXT_AUX_BRAKE_DIA.Text = "0"; TXT_AUX_BRAKE_COST.Text = "0";
 					TXT_AUX_DCEM_BR_DIA.Text = "0"; TXT_AUX_DCEM_BR_COST.Text = "0";
 					// auxkw starts at the main value. If none of strOpt[27], [52] or [61] is set,
-					// the auxiliary costs at 776 and 782 are priced with the main torque.
+					// the inbuilt and BCH auxiliary costs below are priced with the main torque.
 					double auxkw = mkw;
 					if (strOpt[27] == true)
 					{

@@ -229,7 +229,7 @@ namespace PRIDATIX
 
             if (Convert.ToDouble(strOther[8]) > 0)
             {
-                // Reads the power back from textBox4, which line 207 filled when the same
+                // Reads the power back from textBox4, which the block above filled when the same
                 // condition held.
                 TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], "BBL", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
             }
