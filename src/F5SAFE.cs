@@ -20,7 +20,7 @@ namespace PRIDATIX
         string[] strdef = new string[100];
         bool[] strOpt = new bool[100];
 
-        public OleDbConnection myConnection = new OleDbConnection((((("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath) + "\\") + "PRIDATIX.mdb") + ";Persist Security Info=False"));
+        public OleDbConnection myConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + "\\PRIDATIX.mdb;Persist Security Info=False");
         DataSet ds = new DataSet();
         DataTable Dt = new DataTable();
         Color clr = Color.LimeGreen;
@@ -229,7 +229,7 @@ namespace PRIDATIX
 
             if (Convert.ToDouble(strOther[8]) > 0)
             {
-                // Reads the power back from textBox4, which line 207 filled when the same
+                // Reads the power back from textBox4, which the block above filled when the same
                 // condition held.
                 TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], "BBL", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
             }

@@ -1279,8 +1279,7 @@ namespace PRIDATIX
               
 
 
-                string painting = "";
-                painting = "PAINTING ";
+                string painting = "PAINTING ";
                 if (strOpt[34] == true)
                 {
                     myCommand = BomCommand(ln, painting + " (SPECIAL) ", strRate[32], 0);
@@ -1298,8 +1297,8 @@ namespace PRIDATIX
 
                 // The arrays are passed by reference, so the next form sees the values set here
                 // and any later changes either form makes to them.
-                F3SAFE f3s21 = new F3SAFE(strdef, strOpt, strQty, strRate, strOther);
-                f3s21.Show();
+                F3SAFE costSheet = new F3SAFE(strdef, strOpt, strQty, strRate, strOther);
+                costSheet.Show();
             }
         }
     }

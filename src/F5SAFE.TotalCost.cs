@@ -132,44 +132,44 @@ namespace PRIDATIX
 					TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + D.CABLE_PANEL_TO_CRAB(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[4]), "SAFE"));
 
 					TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + D.CABLE_TPN(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[7]), "SAFE", 5));
-					if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 10)
+					if (Convert.ToDouble(strOther[5]) <= 10)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 4000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 10 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 12)
+					else if (Convert.ToDouble(strOther[5]) > 10 && Convert.ToDouble(strOther[5]) <= 12)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 6000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 12 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 15)
+					else if (Convert.ToDouble(strOther[5]) > 12 && Convert.ToDouble(strOther[5]) <= 15)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 7500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 15 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 20)
+					else if (Convert.ToDouble(strOther[5]) > 15 && Convert.ToDouble(strOther[5]) <= 20)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 9500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 20 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 25)
+					else if (Convert.ToDouble(strOther[5]) > 20 && Convert.ToDouble(strOther[5]) <= 25)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 11500.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 25 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30)
+					else if (Convert.ToDouble(strOther[5]) > 25 && Convert.ToDouble(strOther[5]) <= 30)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 18000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 30 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 35)
+					else if (Convert.ToDouble(strOther[5]) > 30 && Convert.ToDouble(strOther[5]) <= 35)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 24000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 35 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 40)
+					else if (Convert.ToDouble(strOther[5]) > 35 && Convert.ToDouble(strOther[5]) <= 40)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 30000.0);
 					}
-					else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) > 40 && Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50)
+					else if (Convert.ToDouble(strOther[5]) > 40 && Convert.ToDouble(strOther[5]) <= 50)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 33000.0);
 					}
 					// 2000 comes off whenever strOther[6] is 16 or more.
-					if (Convert.ToDouble(Convert.ToDouble(strOther[6])) >= 16)
+					if (Convert.ToDouble(strOther[6]) >= 16)
 					{
 						TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) - 2000.0);
 					}
@@ -177,19 +177,19 @@ namespace PRIDATIX
 					// none match and nothing is added.
 					if (AUX == true)
 					{
-						if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 5)
+						if (Convert.ToDouble(strOther[5]) <= 30 && Convert.ToDouble(strOther[8]) <= 5)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 10500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 30 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 10)
+						else if (Convert.ToDouble(strOther[5]) <= 30 && Convert.ToDouble(strOther[8]) <= 10)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 13500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 5)
+						else if (Convert.ToDouble(strOther[5]) <= 50 && Convert.ToDouble(strOther[8]) <= 5)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 11500.0);
 						}
-						else if (Convert.ToDouble(Convert.ToDouble(strOther[5])) <= 50 && Convert.ToDouble(Convert.ToDouble(strOther[8])) <= 10)
+						else if (Convert.ToDouble(strOther[5]) <= 50 && Convert.ToDouble(strOther[8]) <= 10)
 						{
 							TXTPOWERSUPPLY.Text = Convert.ToString(Convert.ToDouble(TXTPOWERSUPPLY.Text) + 14500.0);
 						}
@@ -427,7 +427,7 @@ namespace PRIDATIX
 					TXT_CT_DCEMBR.Text = Convert.ToString(D.BRAKE_COST(Convert.ToDouble(TXT_CT_DCEMBR_DIA.Text), false, strOpt[30], true, false, strOther[11], Convert.ToDouble(strOther[5]), strOpt[10]));
 					strOther[85] = D.DCEM_KGM(Convert.ToDouble(TXT_CT_DCEMBR_DIA.Text)).ToString();
 				}
-				// This replaces any cost set at 410 when the inbuilt brake applies.
+				// This replaces any cost set above when the inbuilt brake applies.
 				if (strOpt[30] == true && strOpt[19] == false)
 				{
 					// The equation is kW × 975 × 2 × ambient constant / 960, rounded to 2 places.
@@ -446,10 +446,10 @@ namespace PRIDATIX
 				}
 				if (strOpt[55] == true)
 				{
-					TXT_LT_DCEMBR.Text = Convert.ToString(D.LT_DCEM_COST(Convert.ToDouble("100")));
-					strOther[86] = D.DCEM_KGM(Convert.ToDouble("100")).ToString();
+					TXT_LT_DCEMBR.Text = Convert.ToString(D.LT_DCEM_COST(100));
+					strOther[86] = D.DCEM_KGM(100).ToString();
 				}
-				// This overrides the cost set at 429. The multiplier block at 441 then scales
+				// This overrides the cost set above. The multiplier block below then scales
 				// whichever value is present.
 				if (strOpt[32] == true && strOpt[20] == false)
 				{
@@ -502,7 +502,7 @@ namespace PRIDATIX
 				}
 				// The coupling count starts at 4 and grows with brakes, motor counts and the
 				// options. For example, strOther[45]=2 plus strOpt[29] with strOther[23]=2 plus
-				// strOpt[6] gives 4+1+1+1+2 = 9. It must be final before line 548 uses it.
+				// strOpt[6] gives 4+1+1+1+2 = 9. It must be final before the shaft coupling uses it.
 				CT_COUPLLING = 4;
 				if (Convert.ToDouble(strOther[45]) == 2)
 				{
@@ -695,12 +695,12 @@ namespace PRIDATIX
 				{
 					TXT_AUX_HOOKBLOCK_WT.Text = D.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[8])).ToString();
 				}
-				bool ctip55 = false;
+				bool mainInbuilt = false;
 				if (strOpt[26]==true && strOpt[58]==true)
-					ctip55 = true;
+					mainInbuilt = true;
 
 				TXT_MCOST.Text = D.MOTOR_COST(strOther[11], strOther[42], strOther[16], 6,
-							Convert.ToDouble(textBox5.Text), strOpt[21], ctip55).ToString();
+							Convert.ToDouble(textBox5.Text), strOpt[21], mainInbuilt).ToString();
 				if (strOther[21] == "IP-55")
 				{
 					TXT_MCOST.Text = Convert.ToString(Convert.ToDouble(TXT_MCOST.Text) * 1.03);
@@ -711,11 +711,11 @@ namespace PRIDATIX
 				}
 				if (Convert.ToDouble(strOther[8]) > 0)
 				{
-					bool ctip552 = false;
+					bool auxInbuilt = false;
 					if (strOpt[28] == true && strOpt[60] == true)
-						ctip552 = true;
+						auxInbuilt = true;
 					TXT_AUX_MOTOR_COST.Text = D.MOTOR_COST(strOther[11], strOther[42], strOther[16], 6,
-									Convert.ToDouble(textBox4.Text), strOpt[22], ctip552).ToString();
+									Convert.ToDouble(textBox4.Text), strOpt[22], auxInbuilt).ToString();
 					if (strOther[21] == "IP-55")
 					{
 						TXT_AUX_MOTOR_COST.Text = Convert.ToString(Convert.ToDouble(TXT_AUX_MOTOR_COST.Text) * 1.03);
@@ -748,7 +748,7 @@ namespace PRIDATIX
 						false, false, true, false, strOther[11], mkw, Convert.ToDouble(strOther[5]), strOpt[10]) * Convert.ToDouble(strOther[63]));
 					strOther[84] = D.DCEM_KGM(Convert.ToDouble(TXT_MAIN_DCEMBR_DIA.Text)).ToString();
 				}
-				// This replaces the brake cost set at 713. The later blocks at 730 and 735 can
+				// This replaces the EHT brake cost set above. The BCH and PETHE blocks below can
 				// override it again, so the last true condition decides.
 				if (strOpt[26] == true && strOpt[58] == false)
 				{
@@ -781,7 +781,7 @@ namespace PRIDATIX
 					TXT_AUX_BRAKE_DIA.Text = "0"; TXT_AUX_BRAKE_COST.Text = "0";
 					TXT_AUX_DCEM_BR_DIA.Text = "0"; TXT_AUX_DCEM_BR_COST.Text = "0";
 					// auxkw starts at the main value. If none of strOpt[27], [52] or [61] is set,
-					// the auxiliary costs at 776 and 782 are priced with the main torque.
+					// the inbuilt and BCH auxiliary costs below are priced with the main torque.
 					double auxkw = mkw;
 					if (strOpt[27] == true)
 					{
