@@ -13,14 +13,7 @@ namespace PRIDATIX
 		private void OPTEXPORTKOC_CheckedChanged(object sender, System.EventArgs e) {
 			
 	
-			{
-				// Each BCondi chain acts as a short-circuit AND: once a test fails, the later
-				// tests are not evaluated.
-				bool BCondi =true; //lnExp8
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
+				if (OPTEXPORTKOC.Checked){
 					// Export mode fixes capacity at "20" and speed at "2" and locks both fields.
 					CMBMAINSWL.Text ="20";
 					CMBMAINSWL.Enabled =false;
@@ -45,19 +38,10 @@ namespace PRIDATIX
 					OPTMMAKECGL.Text ="CGL";
 					OPTMMAKECEMP.Visible =true;
 				}
-			}
 		
 			
 	
-			{
-				bool BCondi =true; //lnExp7
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
-					BCondi =OPT_WITH_ATEX.Checked;
-				}
-				if (BCondi){
+				if (OPTEXPORTKOC.Checked && OPT_WITH_ATEX.Checked){
 					// Clearing the list drops the current selection. Export with ATEX offers 150,
 					// 250 and 400 W; otherwise only 250 and 400 W.
 					CMB_UBW.Items.Clear();
@@ -74,16 +58,10 @@ namespace PRIDATIX
 					OPTUBSV.Visible =true;
 					OPTUBMV.Visible =true;
 				}
-			}
 		
 			
 	
-			{
-				bool BCondi =true; //lnExp6
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
+				if (OPTEXPORTKOC.Checked){
 					OPT_BALIGA.Checked =true;
 					groupBox24.Visible =false;
 					// Export mode clears both domestic and export, so the lighting test below
@@ -99,23 +77,11 @@ namespace PRIDATIX
 					// Restores domestic as the default when export mode is switched off.
 					OPTDOMESTIC.Checked =true;
 				}
-			}
 		
 	
 			
 	
-			{
-				bool BCondi =true; //lnExp5
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
-					BCondi =OPT_WITH_ATEX.Checked;
-				}
-				if (BCondi){
-					BCondi =System.Convert.ToDouble(CMB_ZONE.Text)==1;
-				}
-				if (BCondi){
+				if (OPTEXPORTKOC.Checked && OPT_WITH_ATEX.Checked && System.Convert.ToDouble(CMB_ZONE.Text)==1){
 					OPT_MAIN_INTERNAL.Enabled =true;
 					OPT_MAIN_PETHE.Visible =false;
 					OPT_CT_INB_PETHE.Visible =false;
@@ -130,17 +96,7 @@ namespace PRIDATIX
 					OPT_LT_TEMP.Checked =true;
 				}
 				else{
-					BCondi =true; //lnExp4
-					if (BCondi){
-						BCondi =OPTEXPORTKOC.Checked;
-					}
-					if (BCondi){
-						BCondi =!OPT_WITH_ATEX.Checked;
-					}
-					if (BCondi){
-						BCondi =System.Convert.ToDouble(CMB_ZONE.Text)==1;
-					}
-					if (BCondi){
+					if (OPTEXPORTKOC.Checked && !OPT_WITH_ATEX.Checked && System.Convert.ToDouble(CMB_ZONE.Text)==1){
 						OPT_MAIN_INTERNAL.Visible =true;
 						OPT_CT_INB_PETHE.Visible =true;
 						OPT_LT_INB_PETHE.Visible =true;
@@ -157,24 +113,15 @@ namespace PRIDATIX
 					OPT_CT_TEMP.Checked =false;
 					OPT_LT_TEMP.Checked =false;
 				}
-			}
 		
 			
 
 			
 	
-			{
-				bool BCondi =true; //lnExp3
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
-					// Runs whenever export is ticked, whatever ATEX is, so the zone text must
-					// parse here too. Any text that parses to 2, such as "2.0", selects this
-					// branch.
-					BCondi =System.Convert.ToDouble(CMB_ZONE.Text)==2;
-				}
-				if (BCondi){
+				// Runs whenever export is ticked, whatever ATEX is, so the zone text must
+				// parse here too. Any text that parses to 2, such as "2.0", selects this
+				// branch.
+				if (OPTEXPORTKOC.Checked && System.Convert.ToDouble(CMB_ZONE.Text)==2){
 					OPT_MAIN_INTORQ.Visible =true;
 					OPT_CT_ENCAPSULATED.Visible =true;
 					OPT_LT_ENCAPSULATED.Visible =true;
@@ -193,32 +140,19 @@ namespace PRIDATIX
 					OPT_LT_ENCAPSULATED.Checked =false;
 				}
 				
-			}
 		
 			groupBox4.Visible=OPTEXPORTKOC.Checked;
 			groupBox33.Visible=OPTEXPORTKOC.Checked;
 			
 		
 	
-			{
-				bool BCondi =true; //lnExp2
-				if (BCondi){
-					BCondi =OPTEXPORT.Checked || OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
-					BCondi =OPT_WITH_ATEX.Checked;
-				}
-				if (BCondi){
+				if ((OPTEXPORT.Checked || OPTEXPORTKOC.Checked) && OPT_WITH_ATEX.Checked){
 					OPTUBHPMH.Visible =true;
 					OPTUBHPMH.Checked =true;
 					OPTUBLED.Visible =true;
 				}
 				else{
-					BCondi =true; //lnExp9
-					if (BCondi){
-						BCondi =OPTCTPLANETORY.Checked;
-					}
-					if (BCondi){
+					if (OPTCTPLANETORY.Checked){
 						OPT_CT_INB_INT.Checked =false;
 						OPT_CT_INB_INT.Visible =false;
 					}
@@ -226,11 +160,7 @@ namespace PRIDATIX
 						OPT_CT_INB_INT.Visible =true;
 						OPT_CT_INB_INT.Checked =true;
 					}
-					BCondi =true; //lnExp10
-					if (BCondi){
-						BCondi =OPTLTPLNT.Checked;
-					}
-					if (BCondi){
+					if (OPTLTPLNT.Checked){
 						OPT_LT_INB_INT.Checked =false;
 						OPT_LT_INB_INT.Visible =false;
 					}
@@ -242,7 +172,6 @@ namespace PRIDATIX
 					OPTUBHPMH.Visible =false;
 					OPTUBHPMH.Checked =false;
 				}
-			}
 		
 
 			// Runs after the zone blocks and overrides the PETHE visibility they set, so export
@@ -253,21 +182,14 @@ namespace PRIDATIX
 			
 		
 	
-			{
-				bool BCondi =true; //lnExp1
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
-					BCondi =!OPTCTPLANETORY.Checked;
-					if (BCondi){
+				if (OPTEXPORTKOC.Checked){
+					if (!OPTCTPLANETORY.Checked){
 						OPT_CT_INB_INT.Checked =true;
 					}
 					else{
 						OPT_CT_INB_INT.Checked =false;
 					}
-					BCondi =!OPTLTPLNT.Checked; //lnExp11
-					if (BCondi){
+					if (!OPTLTPLNT.Checked){
 						// Inside the export branch this is always true.
 						OPT_LT_INB_INT.Checked =OPTEXPORTKOC.Checked;
 					}
@@ -280,19 +202,10 @@ namespace PRIDATIX
 					OPT_CT_INB_PETHE.Checked =true;
 					OPT_LT_INB_PETHE.Checked =true;
 				}
-			}
 	
-			{
-				bool BCondi =true; //lnExp13
-				if (BCondi){
-					// A plain string comparison: only the exact text "2" matches here, unlike the
-					// numeric test above.
-					BCondi =CMB_ZONE.Text=="2";
-				}
-				if (BCondi){
-					BCondi =OPTDOMESTIC.Checked;
-				}
-				if (BCondi){
+				// A plain string comparison: only the exact text "2" matches here, unlike the
+				// numeric test above.
+				if (CMB_ZONE.Text=="2" && OPTDOMESTIC.Checked){
 					OPT_MAIN_INTORQ.Visible =true;
 					OPT_MAIN_INTORQ.Checked =true;
 					OPT_MAIN_PETHE.Visible =false;
@@ -306,34 +219,19 @@ namespace PRIDATIX
 					OPT_LT_INB_PETHE.Visible =false;
 					OPT_LT_INB_PETHE.Checked =false;
 				}
-			}
 	
 		
 	
-			{
-				bool BCondi =true; //lnExp14
-				if (BCondi){
-					BCondi =OPTMAINPOLE.Checked;
-				}
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
+				if (OPTMAINPOLE.Checked && OPTEXPORTKOC.Checked){
 					OptWeg.Checked =true;
 				}
 				else{
 					OptWeg.Checked =false;
 				}
-			}
 		
 			
 	
-			{
-				bool BCondi =true; //lnExp15
-				if (BCondi){
-					BCondi =OPTEXPORTKOC.Checked;
-				}
-				if (BCondi){
+				if (OPTEXPORTKOC.Checked){
 					CHMAININBUILT.Checked =true;
 					CHLTINBUILT.Checked =true;
 					OPTCTBRAKEINBUILT.Checked =true;
@@ -349,7 +247,6 @@ namespace PRIDATIX
 					OPT_CT_TEMP.Checked =false;
 					OPT_LT_TEMP.Checked =false;
 				}
-			}
 
 
 		}
