@@ -256,7 +256,7 @@ namespace PRIDATIX
             // load.
             myAdapter = new System.Data.OleDb.OleDbDataAdapter("select SWL from SWL WHERE SWL>=" + Convert.ToDouble(CMBMAINSWL.Text) + " " + "ORDER BY SWL " + "", myConnection);
 			myAdapter.Fill(ds); 
-			Dt = (DataTable)ds.Tables[0];	
+			Dt = ds.Tables[0];	
 			if(!Dt.Equals(DBNull.Value) && Dt.Rows.Count!=0)
 			{				
 				// If no SWL row is at or above the load, s and s1 stay 0 and the capacity filters
@@ -293,7 +293,7 @@ namespace PRIDATIX
 			myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBMAINHT.Text));
 			myAdapter.SelectCommand.Parameters.AddWithValue("@CLASS_DUTY", CMB_CLASS.Text);
 			myAdapter.Fill(ds); 
-			Dt= (DataTable)ds.Tables[0];
+			Dt= ds.Tables[0];
 			CMBMAINWIREROPEDIA.Items.Clear();
 			// For duty class M8 only the first one or two diameters are offered. There is one with
 			// 4 falls from 7.5 or with 2 falls from 10, and two otherwise. With fewer than two
@@ -337,7 +337,7 @@ namespace PRIDATIX
 			myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBMAINHT.Text));
 			myAdapter.SelectCommand.Parameters.AddWithValue("@CLASS_DUTY", CMB_CLASS.Text);
 			myAdapter.Fill(ds1); 
-			Dt1 = (DataTable)ds1.Tables[0];
+			Dt1 = ds1.Tables[0];
 									
 			if(!Dt1.Equals(DBNull.Value) && Dt1.Rows.Count!=0)
 			{
