@@ -14,9 +14,9 @@ namespace PRIDATIX
             {
                 return;
             }
-            // lcap and ihcap are the lower and upper ends of the capacity band searched in
+            // lcap and hcap are the lower and upper ends of the capacity band searched in
             // WIREROPEDIA. Both stay 0 when no standard SWL is at or above the entry.
-            double lcap = 0, ihcap = 0;
+            double lcap = 0, hcap = 0;
 
 
             Dt = new DataTable();
@@ -33,27 +33,27 @@ namespace PRIDATIX
                     lcap = Convert.ToDouble( Dt.Rows[0][0]);
                 // From 12 upward both ends of the band take the same standard value. Below 12 the
                 // top end is the next standard value up. For example, if 5 and 7.5 are the first
-                // values at or above an entered 4, lcap is 5 and ihcap is 7.5.
+                // values at or above an entered 4, lcap is 5 and hcap is 7.5.
                 if ((Convert.ToDouble(AUX_SWL.Text)) >= 12)
                 {
                     if (!Dt.Rows[0][0].Equals((DBNull.Value)))
-                        ihcap = Convert.ToDouble(Dt.Rows[0][0]);
+                        hcap = Convert.ToDouble(Dt.Rows[0][0]);
                 }
                 else
                 {
                     // This branch reads the second row, so below 12 at least two standard SWL
                     // values must lie at or above the entry.
                     if (!Dt.Rows[0][0].Equals((DBNull.Value)))
-                        ihcap = Convert.ToDouble(Dt.Rows[1][0]);
+                        hcap = Convert.ToDouble(Dt.Rows[1][0]);
                 }
             }
 
             Dt = new DataTable();
             ds = new DataSet();
-            // With lcap at 12, or from an entry of 12 upward where ihcap equals lcap, the upper
+            // With lcap at 12, or from an entry of 12 upward where hcap equals lcap, the upper
             // bound is made inclusive so capacity lcap can match. In every other case the band is
-            // half-open: lcap is included and ihcap is not.
-            if (lcap == 12 || ihcap == lcap)
+            // half-open: lcap is included and hcap is not.
+            if (lcap == 12 || hcap == lcap)
             {
                 myAdapter = new System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=? AND   CAPACITY<=?  and nof=? and CLASS_DUTY=?  ORDER BY CAPACITY,DIA ", myConnection);
             }
@@ -66,7 +66,7 @@ namespace PRIDATIX
             // calls must stay in the order height, low capacity, high capacity, falls, class.
             myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBAUXHT.Text));
             myAdapter.SelectCommand.Parameters.AddWithValue("@LCAP", lcap);
-            myAdapter.SelectCommand.Parameters.AddWithValue("@HCAP", ihcap);
+            myAdapter.SelectCommand.Parameters.AddWithValue("@HCAP", hcap);
             myAdapter.SelectCommand.Parameters.AddWithValue("@NOF", Convert.ToDouble(CMBAUXFALLS.Text));
             myAdapter.SelectCommand.Parameters.AddWithValue("@CLASS", CMB_CLASS.Text);
 
@@ -118,10 +118,10 @@ namespace PRIDATIX
             // same band conditions.
             Dt1 = new DataTable();
             ds1 = new DataSet();
-            if (lcap == 12 || ihcap == lcap)
+            if (lcap == 12 || hcap == lcap)
             {
 
-                // The inclusive or exclusive upper bound on ihcap follows the same rule as the
+                // The inclusive or exclusive upper bound on hcap follows the same rule as the
                 // list query.
                 myAdapter = new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=? AND   CAPACITY<=?  and nof=? and CLASS_DUTY=?  ", myConnection);
             }
@@ -134,7 +134,7 @@ namespace PRIDATIX
             // The parameters follow the same positional order as the list query.
             myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBAUXHT.Text));
             myAdapter.SelectCommand.Parameters.AddWithValue("@LCAP", lcap);
-            myAdapter.SelectCommand.Parameters.AddWithValue("@HCAP", ihcap);
+            myAdapter.SelectCommand.Parameters.AddWithValue("@HCAP", hcap);
             myAdapter.SelectCommand.Parameters.AddWithValue("@NOF", Convert.ToDouble(CMBAUXFALLS.Text));
             myAdapter.SelectCommand.Parameters.AddWithValue("@CLASS", CMB_CLASS.Text);
 
