@@ -245,11 +245,11 @@ namespace PRIDATIX
 		private void DutyClass()
 		{
 						
-			double s, s1;
+			double lcap, hcap;
 			if (CMBMAINSWL.Text == "" || CMBMAINHT.Text == "")
 			return;
-			s = 0;
-			s1 = 0;
+			lcap = 0;
+			hcap = 0;
 			Dt = new DataTable();                   
 			ds = new DataSet();
             // Ascending order makes the first row the nearest standard capacity at or above the
@@ -259,34 +259,35 @@ namespace PRIDATIX
 			Dt = ds.Tables[0];	
 			if(!Dt.Equals(DBNull.Value) && Dt.Rows.Count!=0)
 			{				
-				// If no SWL row is at or above the load, s and s1 stay 0 and the capacity filters
-				// below use 0 for both bounds.
-				if(!Dt.Rows[0][0].Equals(DBNull.Value)) s=Convert.ToDouble(Dt.Rows[0][0]);
-				// s is the smallest standard SWL at or above the entered load. Below 30, s1 is the
-				// next standard size, so the rope query covers the band from s up to that size.
-				// For example, with sizes 5, 7.5 and 10 and a load of 6, s is 7.5 and s1 is 10.
-				// From 30 upward s1 equals s.
+				// If no SWL row is at or above the load, lcap and hcap stay 0 and the capacity
+				// filters below use 0 for both bounds.
+				if(!Dt.Rows[0][0].Equals(DBNull.Value)) lcap=Convert.ToDouble(Dt.Rows[0][0]);
+				// lcap is the smallest standard SWL at or above the entered load. Below 30, hcap is
+				// the next standard size, so the rope query covers the band from lcap up to that
+				// size. For example, with sizes 5, 7.5 and 10 and a load of 6, lcap is 7.5 and hcap
+				// is 10. From 30 upward hcap equals lcap.
 				if(Convert.ToDouble(CMBMAINSWL.Text)>=30)
 				{
-					if(!Dt.Rows[0][0].Equals(DBNull.Value)) s1=Convert.ToDouble(Dt.Rows[0][0]);
+					if(!Dt.Rows[0][0].Equals(DBNull.Value)) hcap=Convert.ToDouble(Dt.Rows[0][0]);
 				}
 				else
 				{
 					// Below 30 the SWL table must hold at least two sizes at or above the load,
 					// because the second row is read here.
-					if(!Dt.Rows[0][0].Equals(DBNull.Value)) s1=Convert.ToDouble(Dt.Rows[1][0]);
+					if(!Dt.Rows[0][0].Equals(DBNull.Value)) hcap=Convert.ToDouble(Dt.Rows[1][0]);
 				}
 			}
 			// A new DataSet is created each time because Fill into a DataSet that already holds
 			// the default table appends rows to it.
 			Dt= new DataTable();                  
 			ds=new DataSet();
-			// When s is 17, or from 30 upward where s1 equals s, the upper bound is inclusive, so
-			// rows with CAPACITY equal to s1 are returned too. Otherwise the band is s <= CAPACITY < s1.
-			if(s==17 || s1==s)
-			myAdapter= new System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<=" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);
+			// When lcap is 17, or from 30 upward where hcap equals lcap, the upper bound is inclusive,
+			// so rows with CAPACITY equal to hcap are returned too. Otherwise the band is
+			// lcap <= CAPACITY < hcap.
+			if(lcap==17 || hcap==lcap)
+			myAdapter= new System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +lcap + " AND   CAPACITY<=" + hcap +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);
 			else
-			myAdapter = new	System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);  
+			myAdapter = new	System.Data.OleDb.OleDbDataAdapter("select DIA from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +lcap + " AND   CAPACITY<" + hcap +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  ORDER BY CAPACITY,DIA " + "", myConnection);  
 			// OleDb binds "?" placeholders by position, not by name, so HT must be added before
 			// CLASS_DUTY to match their order in the SQL. The "@" names play no part in the
 			// binding.
@@ -330,10 +331,10 @@ namespace PRIDATIX
 			ds1=new DataSet();
 			// This uses the same filters as the list query, so the preselected value is the
 			// largest diameter in that list.
-			if(s==17 || s1==s)
-				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<=" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);
+			if(lcap==17 || hcap==lcap)
+				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +lcap + " AND   CAPACITY<=" + hcap +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);
 			else
-				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +s + " AND   CAPACITY<" + s1 +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);
+				myAdapter= new System.Data.OleDb.OleDbDataAdapter("select MAX(DIA) from WIREROPEDIA WHERE  HT>=? AND CAPACITY>=" +lcap + " AND   CAPACITY<" + hcap +"  and nof=" + Convert.ToDouble(CMBMAINFALLS.Text) + " and CLASS_DUTY=?  " +"", myConnection);
 			myAdapter.SelectCommand.Parameters.AddWithValue("@HT", Convert.ToDouble(CMBMAINHT.Text));
 			myAdapter.SelectCommand.Parameters.AddWithValue("@CLASS_DUTY", CMB_CLASS.Text);
 			myAdapter.Fill(ds1); 
@@ -349,10 +350,11 @@ namespace PRIDATIX
 					CMBMAINWIREROPEDIA.Text=" ";
 			}
 
-			// This runs last, so for lifts above 50 with s at most 3 and 2 falls it discards both
-			// the database list and the preselected maximum. It then offers only 12 and 14 and
-			// selects 14. The test s <= 3 also passes when no SWL row was found and s stayed 0.
-			if(Convert.ToDouble(CMBMAINHT.Text)>50 &&  s<=3 &&  Convert.ToDouble(CMBMAINFALLS.Text)==2)
+			// This runs last, so for lifts above 50 with lcap at most 3 and 2 falls it discards
+			// both the database list and the preselected maximum. It then offers only 12 and 14
+			// and selects 14. The test lcap <= 3 also passes when no SWL row was found and lcap
+			// stayed 0.
+			if(Convert.ToDouble(CMBMAINHT.Text)>50 &&  lcap<=3 &&  Convert.ToDouble(CMBMAINFALLS.Text)==2)
 			{
 				CMBMAINWIREROPEDIA.Items.Clear();
 				CMBMAINWIREROPEDIA.Items.Add("12");
