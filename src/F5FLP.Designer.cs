@@ -3587,7 +3587,7 @@ namespace PRIDATIX
 			this.Controls.Add(this.panel2);
 			this.Name = "F5FLP";
 			this.Text = "COSTING (FLAMEPROOF)";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.F5FLP_Load);
 			this.panel2.ResumeLayout(false);
 			this.panel2.PerformLayout();
 			this.tabPage4.ResumeLayout(false);

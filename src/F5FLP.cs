@@ -6,7 +6,7 @@ namespace PRIDATIX
 {
     public partial class F5FLP : Form
     {
-        private void Form1_Load(object sender, EventArgs e)
+        private void F5FLP_Load(object sender, EventArgs e)
         {
             // The auxiliary-hoist controls are shown only when AUX is set. The values placed in
             // textBox4 and textBox8 later have no other display.

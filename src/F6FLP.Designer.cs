@@ -49,7 +49,7 @@ namespace PRIDATIX
             this.Name = "F6FLP";
             this.Text = "PRIDATIX  FLP CRANE  COSTING  PRINT PREVIEW";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form4_Load);
+            this.Load += new System.EventHandler(this.F6FLP_Load);
             this.ResumeLayout(false);
 
         }

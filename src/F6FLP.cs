@@ -32,7 +32,7 @@ namespace PRIDATIX
 
         /// <summary>
         /// Takes the caller's arrays by reference, not as copies; later changes by the caller show
-        /// up here. The index positions must match what Form4_Load reads.
+        /// up here. The index positions must match what F6FLP_Load reads.
         /// </summary>
         public F6FLP(string[] strRate1, bool[] StrOpt1, string[] strOther1)
         {
@@ -47,7 +47,7 @@ namespace PRIDATIX
 
         }
 
-        private void Form4_Load(object sender, EventArgs e)
+        private void F6FLP_Load(object sender, EventArgs e)
         {
             CrystalDecisions.CrystalReports.Engine.ReportDocument rptDoc = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
             ParameterFields paramFields = new ParameterFields();
