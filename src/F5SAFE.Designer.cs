@@ -3304,7 +3304,7 @@ namespace PRIDATIX
             this.Controls.Add(this.panel2);
             this.Name = "F5SAFE";
             this.Text = "SAFE CRANE COSTING";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.F5SAFE_Load);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.tabPage4.ResumeLayout(false);

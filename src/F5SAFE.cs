@@ -42,7 +42,7 @@ namespace PRIDATIX
         double AUX_KW = 0;
 
         /// <summary>
-        /// The arrays are kept by reference, not copied. Results that Form1_Load writes into
+        /// The arrays are kept by reference, not copied. Results that F5SAFE_Load writes into
         /// strOther (entries 20 and 56) can be read back by the caller from its own array.
         /// </summary>
         public F5SAFE(bool AUX1, bool[] strOpt1, string[] strOther1)
@@ -62,7 +62,7 @@ namespace PRIDATIX
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void F5SAFE_Load(object sender, EventArgs e)
         {
             groupBox3.Visible = AUX;
             label20.Visible = AUX;

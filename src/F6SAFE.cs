@@ -54,7 +54,7 @@ namespace PRIDATIX
             this.Text = "DGMOD CRANE  COSTING   (PRINT PREVIEW)";
         }
 
-        private void Form4_Load(object sender, EventArgs e)
+        private void F6SAFE_Load(object sender, EventArgs e)
         {
             // This document is never used; the report shown is the Report field loaded further
             // down.
@@ -341,7 +341,7 @@ namespace PRIDATIX
             this.Name = "F6SAFE";
             this.Text = "PRIDATIX  CRANE  COSTING  PRINT PREVIEW";
             this.WindowState = FormWindowState.Maximized;
-            this.Load += new EventHandler(this.Form4_Load);
+            this.Load += new EventHandler(this.F6SAFE_Load);
             this.ResumeLayout(false);
         }
     }
