@@ -70,8 +70,8 @@ namespace PRIDATIX
                 this.strOther[26] = this.TXT_CT_GEARBOX_MODEL.Text;
                 this.strRate[16] = this.TXT_LT_GEARBOX.Text;
                 this.strOther[27] = this.TXT_LT_GEARBOX_MODEL.Text;
-                // When strOpt[5] is set, the L.T. gearbox count is 1; otherwise it is 2. Line 88
-                // applies the same rule to the L.T. motor, and ltBrakeQty and ltPlanetaryQty use it further
+                // When strOpt[5] is set, the L.T. gearbox count is 1; otherwise it is 2. The L.T.
+                // motor count below follows the same rule, and ltBrakeQty and ltPlanetaryQty use it further
                 // down.
                 if (strOpt[5]) {
                     this.strQty[16] = "1";
@@ -176,7 +176,7 @@ namespace PRIDATIX
                 this.strRate[79] = this.TXTLTHAND.Text;
                 this.strRate[80] = this.TXTFISH_PLATE.Text;
                 this.strOther[90] = this.TXTRRCEXSTRA.Text;
-                // This must use the same condition as the radio remote item at line 946. Otherwise
+                // This must use the same condition as the radio remote BOM item below. Otherwise
                 // the stored label and the BOM line would name different remotes.
                 if (((this.strOther[12] == "2") 
                             && this.strOpt[11])) {
@@ -1082,7 +1082,7 @@ namespace PRIDATIX
                     srNo = (srNo + 1);
                 }
                 // ltPlanetaryQty stays 0 unless strOpt[9] is set, in which case it is 1 or 2 by
-                // strOpt[5]. The L.T. shaft line at line 1082 reuses it as its quantity, so that
+                // strOpt[5]. The L.T. shaft line below reuses it as its quantity, so that
                 // line's quantity is 0 when strOpt[9] is off.
                 ltPlanetaryQty = 0;
                 if (this.strOpt[9]) {
