@@ -298,8 +298,7 @@ namespace PRIDATIX
         /// </summary>
         System.Data.DataSet ds = new DataSet();
         System.Data.DataTable Dt = new DataTable();
-        DATAM D = new DATAM();
-        DATAM DataClass { get { return D; } }
+        DATAM DataClass = new DATAM();
         System.Drawing.Color clr = System.Drawing.Color.LimeGreen;
         /// <summary>
         /// These running values start at zero for every new form, so results from one form never

@@ -363,7 +363,7 @@ namespace PRIDATIX
 
         private void CMBLTRAIL_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            textBox11.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+            textBox11.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
             double q = 0;
             // The combo holds a percentage, so a pick of 10 gives q = 0.1; with textBox11 at 200,
             // textBox12 becomes 200 + 200 * 0.1 = 220.
@@ -384,11 +384,11 @@ namespace PRIDATIX
             // When strOpt[21] is set, "CMP" is passed in place of the value held in strOther[42].
             if (strOpt[21] == true)
             {
-                TXT_MKW.Text = D.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, MKW + MKW * Min).ToString();
+                TXT_MKW.Text = DataClass.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, MKW + MKW * Min).ToString();
             }
             else
             {
-                TXT_MKW.Text = D.MOTOR_KW(strOther[11], (strOther[42]), strOther[16], 6, MKW + MKW * Min).ToString();
+                TXT_MKW.Text = DataClass.MOTOR_KW(strOther[11], (strOther[42]), strOther[16], 6, MKW + MKW * Min).ToString();
             }
         }
 
@@ -402,11 +402,11 @@ namespace PRIDATIX
             // main motor.
             if (strOpt[22] == true)
             {
-                TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, AUX_MKW + AUX_MKW * Min).ToString();
+                TXT_AUX_MOTOR_KW.Text = DataClass.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, AUX_MKW + AUX_MKW * Min).ToString();
             }
             else
             {
-                TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], (strOther[89]), strOther[16], 6, AUX_MKW + AUX_MKW * Min).ToString();
+                TXT_AUX_MOTOR_KW.Text = DataClass.MOTOR_KW(strOther[11], (strOther[89]), strOther[16], 6, AUX_MKW + AUX_MKW * Min).ToString();
             }
         }
 
@@ -432,7 +432,7 @@ namespace PRIDATIX
             textBox6.Text = Convert.ToString(Convert.ToDouble(textBox10.Text) + Convert.ToDouble(textBox10.Text) * Min);
             LTKW = Convert.ToDouble(textBox6.Text);
             //For Weight of Motor
-            TXTLTMOTORWT.Text = D.MOTOR_KW(strOther[11], strOther[39], strOther[16], 6, Convert.ToDouble(textBox10.Text) + Convert.ToDouble(textBox10.Text) * Min).ToString();
+            TXTLTMOTORWT.Text = DataClass.MOTOR_KW(strOther[11], strOther[39], strOther[16], 6, Convert.ToDouble(textBox10.Text) + Convert.ToDouble(textBox10.Text) * Min).ToString();
         }
 
         private void CMB_C_IN_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -444,7 +444,7 @@ namespace PRIDATIX
             // strOther[56] and strOther[20] are written back from here, so other code reading
             // strOther sees the margined values.
             textBox3.Text = Convert.ToString(Convert.ToDouble(textBox7.Text) + Convert.ToDouble(textBox7.Text) * Min);
-            strOther[56] = D.MOTOR_KW(strOther[11], strOther[19], strOther[16], 6, Convert.ToDouble(textBox7.Text) + Convert.ToDouble(textBox7.Text) * Min).ToString();
+            strOther[56] = DataClass.MOTOR_KW(strOther[11], strOther[19], strOther[16], 6, Convert.ToDouble(textBox7.Text) + Convert.ToDouble(textBox7.Text) * Min).ToString();
             strOther[20] = textBox3.Text;
             // textBox1 shows the same string just stored in strOther[56].
             textBox1.Text = strOther[56];
@@ -458,7 +458,7 @@ namespace PRIDATIX
             // The margin is applied to textBox11 and the result is written to textBox12, so a new
             // pick replaces any earlier margin instead of stacking on it.
             textBox12.Text = Convert.ToString(Convert.ToDouble(textBox11.Text) + Convert.ToDouble(textBox11.Text) * q);
-            TXTLTWHEEL_DIA.Text = Convert.ToString(D.LTWHEEL_DIA(Convert.ToDouble(textBox12.Text)));
+            TXTLTWHEEL_DIA.Text = Convert.ToString(DataClass.LTWHEEL_DIA(Convert.ToDouble(textBox12.Text)));
             // A diameter of 500 or more, or 0, is taken as out of range. The wheel count is then
             // forced to 8 and the diameter is redone with the rail method, which reads TXTNOSWHEEL
             // after it has been set to 8.
@@ -467,7 +467,7 @@ namespace PRIDATIX
                 // This must be set before the call below, because that call reads TXTNOSWHEEL.Text
                 // as its last argument.
                 TXTNOSWHEEL.Text = "8";
-                TXTLTWHEEL_DIA.Text = Convert.ToString(D.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                TXTLTWHEEL_DIA.Text = Convert.ToString(DataClass.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
 
             }
 
@@ -563,7 +563,7 @@ namespace PRIDATIX
             // compound. The same LTWHEEL_DIA lookup is used for the CT wheel, without the 500 or 0
             // fallback that the LT path applies.
             textBox13.Text = Convert.ToString(Convert.ToDouble(textBox14.Text) + Convert.ToDouble(textBox14.Text) * q);
-            TXT_CT_WHEEL_DIA.Text = Convert.ToString(D.LTWHEEL_DIA(Convert.ToDouble(textBox13.Text)));
+            TXT_CT_WHEEL_DIA.Text = Convert.ToString(DataClass.LTWHEEL_DIA(Convert.ToDouble(textBox13.Text)));
 
         }
 

@@ -18,7 +18,7 @@ namespace PRIDATIX
             TXT_AUX_MOTOR_KW.Visible = AUX;
             OPTPENDANT.Focus();
 
-            D = new DATAM(myConnection);
+            DataClass = new DATAM(myConnection);
             
             double i,j;
 
@@ -92,32 +92,32 @@ namespace PRIDATIX
             // wheel count.
             if (CMBLTRAIL.Text.Trim() != "")
             {
-                textBox11.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
-                textBox12.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                textBox11.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                textBox12.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
                 // If the first pass gives a wheel figure above 400, the wheel count is raised to
                 // 8. Both figures are then computed again with the new count before the diameter
                 // check below.
                 if (Convert.ToDouble(textBox11.Text) > 400)
                 {
                     TXTNOSWHEEL.Text ="8";
-                    textBox11.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
-                    textBox12.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                    textBox11.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                    textBox12.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
                 }
-                TXTLTWHEEL_DIA.Text = Convert.ToString(D.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                TXTLTWHEEL_DIA.Text = Convert.ToString(DataClass.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
                 // A second trigger for 8 wheels: a diameter of 500 or more. All three long-travel
                 // values are recomputed so that they agree with the final wheel count.
                 if(Convert.ToDouble(TXTLTWHEEL_DIA.Text) >= 500)
                 {
                     TXTNOSWHEEL.Text = "8";
-                    textBox11.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
-                    textBox12.Text = Convert.ToString(D.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
-                    TXTLTWHEEL_DIA.Text = Convert.ToString(D.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                    textBox11.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                    textBox12.Text = Convert.ToString(DataClass.LTWHEEL_C_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
+                    TXTLTWHEEL_DIA.Text = Convert.ToString(DataClass.LTWHEEL_DIA_WITH_RAIL(CMBLTRAIL.Text, Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[18]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14]), Convert.ToDouble(TXTNOSWHEEL.Text)));
                 }
                 // Cross travel uses the rail named in strOther[34] and the speed in strOther[17].
                 // It does not use the long-travel rail or the wheel count.
-                textBox14.Text = Convert.ToString(D.CTWHEEL_C_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
-                textBox13.Text = Convert.ToString(D.CTWHEEL_C_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
-                TXT_CT_WHEEL_DIA.Text = Convert.ToString(D.CTWHEEL_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
+                textBox14.Text = Convert.ToString(DataClass.CTWHEEL_C_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
+                textBox13.Text = Convert.ToString(DataClass.CTWHEEL_C_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
+                TXT_CT_WHEEL_DIA.Text = Convert.ToString(DataClass.CTWHEEL_DIA_WITH_RAIL(strOther[34].ToString(), Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[7]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[17]), "FLP", strOther[16], strOther[31], Convert.ToDouble(strOther[14])));
 
             }
 
@@ -169,12 +169,12 @@ namespace PRIDATIX
                 }
             }
 
-           MAIN_CDF = D.HOIST_CDF(strOther[16]);
+           MAIN_CDF = DataClass.HOIST_CDF(strOther[16]);
            
            
-            TXT_HOOKBLOCK_WT.Text = D.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[5])).ToString();
+            TXT_HOOKBLOCK_WT.Text = DataClass.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[5])).ToString();
 
-            TXT_ROPE_WT.Text = D.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
+            TXT_ROPE_WT.Text = DataClass.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
 
             // Only the rope weight is divided by 1000. The efficiency product is rounded to 3
             // places, the power to 2 places, and then 5% is added, so the result can carry 3
@@ -187,15 +187,15 @@ namespace PRIDATIX
             // only strOpt[21] is set, and otherwise the make held in strOther[42].
             if (strOpt[21] == true && strOpt[69] == true)
             {
-                TXT_MKW.Text = D.MOTOR_KW(strOther[11], "WEG", strOther[16], 6, MKW).ToString();
+                TXT_MKW.Text = DataClass.MOTOR_KW(strOther[11], "WEG", strOther[16], 6, MKW).ToString();
             }
             else if (strOpt[21] == true)
             {
-                TXT_MKW.Text = D.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, MKW).ToString();
+                TXT_MKW.Text = DataClass.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, MKW).ToString();
             }
             else
             {
-                TXT_MKW.Text = D.MOTOR_KW(strOther[11], strOther[42], strOther[16], 6, MKW).ToString();
+                TXT_MKW.Text = DataClass.MOTOR_KW(strOther[11], strOther[42], strOther[16], 6, MKW).ToString();
             }
 
 
@@ -203,7 +203,7 @@ namespace PRIDATIX
             // below reads it, so both checks must stay the same.
             if (Convert.ToDouble(strOther[8]) > 0)
             {
-                TXT_AUX_HOOKBLOCK_WT.Text = D.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[8])).ToString();
+                TXT_AUX_HOOKBLOCK_WT.Text = DataClass.HOOKBLOCK_WT(strOther[16], Convert.ToDouble(strOther[8])).ToString();
             }
             
             if (Convert.ToDouble(strOther[8]) > 0)
@@ -213,36 +213,36 @@ namespace PRIDATIX
                 // Same form as the main hoist formula, but with auxiliary inputs: capacity
                 // strOther[8], rope fields 29 and 73, and speed strOther[72]. It reuses MAIN_CDF
                 // and the same M1·M2 factor.
-                AUX_MKW = Math.Round((Convert.ToDouble(strOther[8]) + Convert.ToDouble(TXT_AUX_HOOKBLOCK_WT.Text) + D.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[29]), Convert.ToDouble(strOther[73])) / 1000) * Convert.ToDouble(strOther[72]) * 0.67 * MAIN_CDF / (6.12 * Math.Round(M1 * M2, 3) * Convert.ToDouble(TXT_AMBTEMP_CONST.Text)), 2) * 1.05;
+                AUX_MKW = Math.Round((Convert.ToDouble(strOther[8]) + Convert.ToDouble(TXT_AUX_HOOKBLOCK_WT.Text) + DataClass.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[29]), Convert.ToDouble(strOther[73])) / 1000) * Convert.ToDouble(strOther[72]) * 0.67 * MAIN_CDF / (6.12 * Math.Round(M1 * M2, 3) * Convert.ToDouble(TXT_AMBTEMP_CONST.Text)), 2) * 1.05;
                 textBox8.Text = Convert.ToString(AUX_MKW);
                 textBox4.Text = Convert.ToString(AUX_MKW);
 
 
                 if (strOpt[22] == true && strOpt[69] == true)
                 {
-                    TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], "WEG", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
+                    TXT_AUX_MOTOR_KW.Text = DataClass.MOTOR_KW(strOther[11], "WEG", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
                 }
                 else if (strOpt[22] == true)
                 {
-                    TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
+                    TXT_AUX_MOTOR_KW.Text = DataClass.MOTOR_KW(strOther[11], "CMP", strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
                 }
                 else
                 {
-                    TXT_AUX_MOTOR_KW.Text = D.MOTOR_KW(strOther[11], strOther[89], strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
+                    TXT_AUX_MOTOR_KW.Text = DataClass.MOTOR_KW(strOther[11], strOther[89], strOther[16], 6, Convert.ToDouble(textBox4.Text)).ToString();
                 }
             }
 
 
-            LTCONST = D.LT_CONSTANT(Convert.ToDouble(strOther[17]));
+            LTCONST = DataClass.LT_CONSTANT(Convert.ToDouble(strOther[17]));
             // Maps the table constant onto an 8-based scale. A constant of 0 gives 8.000, and
             // 885.35 gives 1108.000.
             LTCONST = Math.Round(8 + (1100 * LTCONST / 885.35), 3);
-            LTCDF = D.CT_CDF(strOther[16]);
+            LTCDF = DataClass.CT_CDF(strOther[16]);
 
 
             // Recomputed with the same inputs as before, so the rope weight text is unchanged.
-            TXT_ROPE_WT.Text = D.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
-            TXTCRAB_WT.Text = D.CRAB_WT(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[14])).ToString();
+            TXT_ROPE_WT.Text = DataClass.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
+            TXTCRAB_WT.Text = DataClass.CRAB_WT(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[8]), Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[14])).ToString();
 
             // Crab and rope weights are converted from kilograms by dividing by 1000 before they
             // are added to the capacity.
@@ -257,19 +257,19 @@ namespace PRIDATIX
             strOther[20] = CTKW.ToString();
             textBox7.Text = strOther[20];
             textBox3.Text = strOther[20];
-            strOther[56] = D.MOTOR_KW(strOther[11], strOther[19], strOther[16], 6, Convert.ToDouble(strOther[20])).ToString();
+            strOther[56] = DataClass.MOTOR_KW(strOther[11], strOther[19], strOther[16], 6, Convert.ToDouble(strOther[20])).ToString();
             textBox1.Text = strOther[56];
 
-            LTCDF = D.CT_CDF(strOther[16]);
+            LTCDF = DataClass.CT_CDF(strOther[16]);
             // LTCONST is rebuilt from the long-travel speed in strOther[18]. Without this step,
             // the cross-travel constant would carry over into the long-travel power.
-            LTCONST = D.LT_CONSTANT(Convert.ToDouble(strOther[18]));
+            LTCONST = DataClass.LT_CONSTANT(Convert.ToDouble(strOther[18]));
             LTCONST = Math.Round(8 + (1100 * LTCONST / 885.35), 3);
-            CRWT = D.CRANE_WT(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[8]), strOther[31], "FLP", Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[14]));
+            CRWT = DataClass.CRANE_WT(Convert.ToDouble(strOther[5]), Convert.ToDouble(strOther[4]), Convert.ToDouble(strOther[8]), strOther[31], "FLP", Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[14]));
 
 
 
-            TXT_ROPE_WT.Text =  D.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
+            TXT_ROPE_WT.Text =  DataClass.ROPE_WT(Convert.ToDouble(strOther[6]), Convert.ToDouble(strOther[28]), Convert.ToDouble(strOther[14])).ToString();
             LTKW = Math.Round(((Convert.ToDouble(strOther[5]) + CRWT + (Convert.ToDouble(TXT_ROPE_WT.Text) / 1000))) * Convert.ToDouble(strOther[18]) * 1 * LTCDF / 10398.9 * LTCONST, 2);
             LTKW = Math.Round(LTKW / Convert.ToDouble(TXT_AMBTEMP_CONST.Text), 2) * 1.05;
             // When strOpt[5] is not set, the long-travel power is divided by 1.8. For example,
@@ -279,7 +279,7 @@ namespace PRIDATIX
                 LTKW = Math.Round(LTKW / 1.8, 2);
             }
             
-            TXTLTMOTORWT.Text = D.MOTOR_KW(strOther[11], strOther[39], strOther[16], 6, LTKW).ToString();
+            TXTLTMOTORWT.Text = DataClass.MOTOR_KW(strOther[11], strOther[39], strOther[16], 6, LTKW).ToString();
 
             textBox10.Text = Convert.ToString(LTKW);
             textBox6.Text = Convert.ToString(LTKW);
