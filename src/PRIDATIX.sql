@@ -2621,31 +2621,13 @@ INSERT INTO LTWHEELCOST VALUES
 (710, 88.7, 650),
 (800, 91.6, 650);
 
--- BAR_DIA_RATE: bright bar rate (Rs/kg) by bar dia (mm)
-CREATE TABLE BAR_DIA_RATE (G_DIA DOUBLE, G_B_RATE DOUBLE);
-INSERT INTO BAR_DIA_RATE VALUES
-(100, 69.2),
-(125, 70),
-(150, 70.8),
-(180, 71.8),
-(200, 72.4),
-(230, 73.4),
-(250, 74),
-(280, 75),
-(320, 76.2),
-(360, 77.5),
-(400, 78.8),
-(450, 80.4),
-(500, 82),
-(560, 83.9),
-(630, 86.2),
-(710, 88.7),
-(800, 91.6);
+-- BAR_DIA_RATE: bright bar rate (Rs/kg) by bar dia (mm), as the rate editor saves it to the drum end plates and the L.T. wheels
+CREATE VIEW BAR_DIA_RATE AS
+SELECT D_PLATE2_BAR_DIA AS G_DIA, D_PLATE2_RATE AS G_B_RATE FROM ROPEDRUM
+UNION SELECT W_REQ_DIA, W_RATE FROM LTWHEELCOST;
 
--- PB_RATE: phosphor bronze rate (Rs/kg)
-CREATE TABLE PB_RATE (W_PH_RATE DOUBLE);
-INSERT INTO PB_RATE VALUES
-(650);
+-- PB_RATE: phosphor bronze rate (Rs/kg), as the rate editor saves it to the L.T. wheels
+CREATE VIEW PB_RATE AS SELECT W_PH_RATE FROM LTWHEELCOST;
 
 -- CTRAIL: rail: price and clamps per metre (Rs), base plate (kg/m), contact width and head radius (mm)
 CREATE TABLE CTRAIL (CLASS TEXT, PRICE DOUBLE, CLAMP DOUBLE, PLATE DOUBLE, CONTACT_WIDTH DOUBLE, R DOUBLE);

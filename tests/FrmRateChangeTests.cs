@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,6 +28,42 @@ namespace PRIDATIX.Tests
                 steel.Rows[0].Cells[0].Value = rate;
                 Ui.Click(form, "CMDSTEEL");
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void SavedBarAndBronzeRatesAreShownWhenTheEditorIsOpenedAgain()
+        {
+            FrmRateChange form = new FrmRateChange(true), reopened = null;
+            form.Show();
+            DataGridViewRow dia125 = Ui.Get<DataGridView>(form, "BAR").Rows.Cast<DataGridViewRow>().First(row => (string)row.Cells[0].Value == "125");
+            DataGridViewCell bronze = Ui.Get<DataGridView>(form, "DATA_G_PB").Rows[0].Cells[0];
+            string barRate = (string)dia125.Cells[1].Value, bronzeRate = (string)bronze.Value;
+            TabControl tabs = Ui.Get<TabControl>(form, "tabControl2");
+            try
+            {
+                tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage3");
+                dia125.Cells[1].Value = "71.5";
+                Ui.Click(form, "CMDBAR");
+                tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage4");
+                bronze.Value = "660";
+                Ui.Click(form, "CMDPB");
+                reopened = new FrmRateChange(true);
+                reopened.Show();
+                Assert.Contains("125=71.5", Ui.Get<DataGridView>(reopened, "BAR").Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value + "=" + row.Cells[1].Value));
+                Assert.Equal(new object[] { "660" }, Ui.Get<DataGridView>(reopened, "DATA_G_PB").Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value));
+            }
+            finally
+            {
+                tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage3");
+                dia125.Cells[1].Value = barRate;
+                Ui.Click(form, "CMDBAR");
+                tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPage4");
+                bronze.Value = bronzeRate;
+                Ui.Click(form, "CMDPB");
+                form.Close();
+                if (reopened != null)
+                    reopened.Close();
             }
         }
 
